@@ -36,11 +36,9 @@ namespace Android.Support.V4.View
 	}
 
 	[Register ("android/support/v4/view/ViewPropertyAnimatorListener", DoNotGenerateAcw = true)]
-	internal class IViewPropertyAnimatorListenerInvoker : Java.Lang.Object, IViewPropertyAnimatorListener
+	internal class IViewPropertyAnimatorListenerInvoker : StandIn.InvokerBase, IViewPropertyAnimatorListener
 	{
 		public IViewPropertyAnimatorListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		protected override IntPtr ThresholdClass => JNIEnv.GetObjectClass (Handle);
-		protected override Type ThresholdType => typeof (IViewPropertyAnimatorListenerInvoker);
 		public void OnAnimationStart (global::Android.Views.View view) { Call ("onAnimationStart", "(Landroid/view/View;)V", new JValue (view)); }
 		public void OnAnimationEnd (global::Android.Views.View view) { Call ("onAnimationEnd", "(Landroid/view/View;)V", new JValue (view)); }
 		public void OnAnimationCancel (global::Android.Views.View view) { Call ("onAnimationCancel", "(Landroid/view/View;)V", new JValue (view)); }

@@ -15,6 +15,20 @@ namespace Android.Views
 		protected override Type ThresholdType => typeof (View);
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public View (Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { Create ("(Landroid/content/Context;)V", new JValue (context)); }
+
+		[Register ("android/view/View$OnTouchListener", "", "Android.Views.View+IOnTouchListenerInvoker")]
+		public interface IOnTouchListener : IJavaObject
+		{
+			[Register ("onTouch", "(Landroid/view/View;Landroid/view/MotionEvent;)Z", "")]
+			bool OnTouch (View v, Java.Lang.Object e);
+		}
+
+		[Register ("android/view/View$OnTouchListener", DoNotGenerateAcw = true)]
+		internal class IOnTouchListenerInvoker : StandIn.InvokerBase, IOnTouchListener
+		{
+			public IOnTouchListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+			public bool OnTouch (View v, Java.Lang.Object e) { return (bool) Call ("onTouch", "(Landroid/view/View;Landroid/view/MotionEvent;)Z", new JValue (v), new JValue (e)); }
+		}
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
@@ -26,6 +40,84 @@ namespace Android.Views
 		protected override Type ThresholdType => typeof (ViewGroup);
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public ViewGroup (Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { Create ("(Landroid/content/Context;)V", new JValue (context)); }
+
+		[Register ("onLayout", "(ZIIII)V", "")]
+		protected virtual void OnLayout (bool changed, int l, int t, int r, int b) { Call ("onLayout", "(ZIIII)V", new JValue (changed), new JValue (l), new JValue (t), new JValue (r), new JValue (b)); }
+
+		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
+		public partial class LayoutParams : Java.Lang.Object
+		{
+			internal static IntPtr java_class_handle;
+			internal static IntPtr class_ref => JNIEnv.FindClass ("android/view/ViewGroup$LayoutParams", ref java_class_handle);
+			protected override IntPtr ThresholdClass => class_ref;
+			protected override Type ThresholdType => typeof (LayoutParams);
+			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+			public LayoutParams (int width, int height) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { Create ("(II)V", new JValue (width), new JValue (height)); }
+		}
+
+		[Register ("android/view/ViewGroup$MarginLayoutParams", DoNotGenerateAcw = true)]
+		public partial class MarginLayoutParams : LayoutParams
+		{
+			internal static new IntPtr java_class_handle;
+			internal static new IntPtr class_ref => JNIEnv.FindClass ("android/view/ViewGroup$MarginLayoutParams", ref java_class_handle);
+			protected override IntPtr ThresholdClass => class_ref;
+			protected override Type ThresholdType => typeof (MarginLayoutParams);
+			protected MarginLayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+			public MarginLayoutParams (int width, int height) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { Create ("(II)V", new JValue (width), new JValue (height)); }
+		}
+	}
+
+	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
+	public partial class LayoutInflater : Java.Lang.Object
+	{
+		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/view/MenuInflater", DoNotGenerateAcw = true)]
+	public partial class MenuInflater : Java.Lang.Object
+	{
+		protected MenuInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
+	public partial class KeyEvent : Java.Lang.Object
+	{
+		protected KeyEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	public enum Keycode { Back = 4, Menu = 82 }
+
+	[Register ("android/view/Menu", "", "Android.Views.IMenuInvoker")]
+	public partial interface IMenu : IJavaObject
+	{
+	}
+
+	[Register ("android/view/Menu", DoNotGenerateAcw = true)]
+	internal partial class IMenuInvoker : StandIn.InvokerBase, IMenu
+	{
+		public IMenuInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/view/MenuItem", "", "Android.Views.IMenuItemInvoker")]
+	public partial interface IMenuItem : IJavaObject
+	{
+	}
+
+	[Register ("android/view/MenuItem", DoNotGenerateAcw = true)]
+	internal partial class IMenuItemInvoker : StandIn.InvokerBase, IMenuItem
+	{
+		public IMenuItemInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/view/SubMenu", "", "Android.Views.ISubMenuInvoker")]
+	public partial interface ISubMenu : IMenu
+	{
+	}
+
+	[Register ("android/view/SubMenu", DoNotGenerateAcw = true)]
+	internal partial class ISubMenuInvoker : IMenuInvoker, ISubMenu
+	{
+		public ISubMenuInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
 
@@ -39,11 +131,9 @@ namespace Android.Views.Animations
 	}
 
 	[Register ("android/view/animation/Interpolator", DoNotGenerateAcw = true)]
-	internal class IInterpolatorInvoker : Java.Lang.Object, IInterpolator
+	internal class IInterpolatorInvoker : StandIn.InvokerBase, IInterpolator
 	{
 		public IInterpolatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		protected override IntPtr ThresholdClass => JNIEnv.GetObjectClass (Handle);
-		protected override Type ThresholdType => typeof (IInterpolatorInvoker);
 		public float GetInterpolation (float input) { return (float) Call ("getInterpolation", "(F)F", new JValue (input)); }
 	}
 }

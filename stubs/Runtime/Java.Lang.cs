@@ -156,3 +156,14 @@ namespace Java.Interop
 		}
 	}
 }
+
+namespace StandIn
+{
+	/// <summary>The base of the stand-in framework interfaces' invokers: calls go to the Java object's own class.</summary>
+	public abstract class InvokerBase : Java.Lang.Object
+	{
+		protected InvokerBase (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		protected override IntPtr ThresholdClass => JNIEnv.GetObjectClass (Handle);
+		protected override Type ThresholdType => GetType ();
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using Android.Runtime;
+
+namespace Android.Support.V7.Widget {
+
+	[global::Android.Runtime.Register ("android/support/v7/widget/ActionMenuPresenter", DoNotGenerateAcw=true)]
+	public partial class ActionMenuPresenter : global::Android.Support.V7.Internal.View.Menu.BaseMenuPresenter {
+
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("android/support/v7/widget/ActionMenuPresenter", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ActionMenuPresenter); }
+		}
+
+		protected ActionMenuPresenter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

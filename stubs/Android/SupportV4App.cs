@@ -1,0 +1,68 @@
+// Stand-in: the Support v4 app and menu types (Android.Support.V4.App, Android.Support.V4.Internal.View)
+// that src/ names, in binding form with just the members that are called; their Java side is in
+// stubs/Java/SupportV4.cs.
+using System;
+using Android.Runtime;
+
+namespace Android.Support.V4.App
+{
+	[Register ("android/support/v4/app/FragmentActivity", DoNotGenerateAcw = true)]
+	public partial class FragmentActivity : global::Android.Content.Context
+	{
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref => JNIEnv.FindClass ("android/support/v4/app/FragmentActivity", ref java_class_handle);
+		protected override IntPtr ThresholdClass => class_ref;
+		protected override Type ThresholdType => typeof (FragmentActivity);
+		protected FragmentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("onContentChanged", "()V", "")]
+		public virtual void OnContentChanged () { Call ("onContentChanged", "()V"); }
+
+		[Register ("onMenuItemSelected", "(ILandroid/view/MenuItem;)Z", "")]
+		public virtual bool OnMenuItemSelected (int featureId, global::Android.Views.IMenuItem item) { return (bool) Call ("onMenuItemSelected", "(ILandroid/view/MenuItem;)Z", new JValue (featureId), new JValue (item)); }
+	}
+
+	[Register ("android/support/v4/app/TaskStackBuilder", DoNotGenerateAcw = true)]
+	public sealed partial class TaskStackBuilder : Java.Lang.Object
+	{
+		TaskStackBuilder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected override IntPtr ThresholdClass => JNIEnv.FindClass ("android/support/v4/app/TaskStackBuilder");
+		protected override Type ThresholdType => typeof (TaskStackBuilder);
+
+		[Register ("android/support/v4/app/TaskStackBuilder$SupportParentable", "", "")]
+		public interface ISupportParentable : IJavaObject
+		{
+		}
+	}
+
+	public sealed partial class ActionBarDrawerToggle
+	{
+		[Register ("android/support/v4/app/ActionBarDrawerToggle$Delegate", "", "")]
+		public interface IDelegate : IJavaObject
+		{
+		}
+
+		[Register ("android/support/v4/app/ActionBarDrawerToggle$DelegateProvider", "", "")]
+		public interface IDelegateProvider : IJavaObject
+		{
+		}
+	}
+}
+
+namespace Android.Support.V4.Internal.View
+{
+	[Register ("android/support/v4/internal/view/SupportMenu", "", "")]
+	public partial interface ISupportMenu : global::Android.Views.IMenu
+	{
+	}
+
+	[Register ("android/support/v4/internal/view/SupportMenuItem", "", "")]
+	public partial interface ISupportMenuItem : global::Android.Views.IMenuItem
+	{
+	}
+
+	[Register ("android/support/v4/internal/view/SupportSubMenu", "", "")]
+	public partial interface ISupportSubMenu : ISupportMenu, global::Android.Views.ISubMenu
+	{
+	}
+}
