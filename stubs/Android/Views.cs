@@ -90,34 +90,62 @@ namespace Android.Views
 	[Register ("android/view/Menu", "", "Android.Views.IMenuInvoker")]
 	public partial interface IMenu : IJavaObject
 	{
+		[Register ("add", "(IIILjava/lang/CharSequence;)Landroid/view/MenuItem;", "")]
+		IMenuItem Add (int groupId, int itemId, int order, Java.Lang.ICharSequence title);
+		[Register ("addSubMenu", "(IIILjava/lang/CharSequence;)Landroid/view/SubMenu;", "")]
+		ISubMenu AddSubMenu (int groupId, int itemId, int order, Java.Lang.ICharSequence title);
+		[Register ("findItem", "(I)Landroid/view/MenuItem;", "")]
+		IMenuItem FindItem (int id);
+		[Register ("getItem", "(I)Landroid/view/MenuItem;", "")]
+		IMenuItem GetItem (int index);
+		[Register ("size", "()I", "")]
+		int Size ();
 	}
 
 	[Register ("android/view/Menu", DoNotGenerateAcw = true)]
 	internal partial class IMenuInvoker : StandIn.InvokerBase, IMenu
 	{
 		public IMenuInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public IMenuItem Add (int groupId, int itemId, int order, Java.Lang.ICharSequence title) { return Call<IMenuItem> ("add", "(IIILjava/lang/CharSequence;)Landroid/view/MenuItem;", new JValue (groupId), new JValue (itemId), new JValue (order), new JValue (title)); }
+		public ISubMenu AddSubMenu (int groupId, int itemId, int order, Java.Lang.ICharSequence title) { return Call<ISubMenu> ("addSubMenu", "(IIILjava/lang/CharSequence;)Landroid/view/SubMenu;", new JValue (groupId), new JValue (itemId), new JValue (order), new JValue (title)); }
+		public IMenuItem FindItem (int id) { return Call<IMenuItem> ("findItem", "(I)Landroid/view/MenuItem;", new JValue (id)); }
+		public IMenuItem GetItem (int index) { return Call<IMenuItem> ("getItem", "(I)Landroid/view/MenuItem;", new JValue (index)); }
+		public int Size () { return (int) Call ("size", "()I"); }
 	}
 
 	[Register ("android/view/MenuItem", "", "Android.Views.IMenuItemInvoker")]
 	public partial interface IMenuItem : IJavaObject
 	{
+		int ItemId { [Register ("getItemId", "()I", "")] get; }
+		Java.Lang.ICharSequence TitleFormatted { [Register ("getTitle", "()Ljava/lang/CharSequence;", "")] get; }
+		[Register ("setTitle", "(Ljava/lang/CharSequence;)Landroid/view/MenuItem;", "")]
+		IMenuItem SetTitle (Java.Lang.ICharSequence title);
+		bool HasSubMenu { [Register ("hasSubMenu", "()Z", "")] get; }
+		ISubMenu SubMenu { [Register ("getSubMenu", "()Landroid/view/SubMenu;", "")] get; }
 	}
 
 	[Register ("android/view/MenuItem", DoNotGenerateAcw = true)]
 	internal partial class IMenuItemInvoker : StandIn.InvokerBase, IMenuItem
 	{
 		public IMenuItemInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public int ItemId => (int) Call ("getItemId", "()I");
+		public Java.Lang.ICharSequence TitleFormatted => Call<Java.Lang.ICharSequence> ("getTitle", "()Ljava/lang/CharSequence;");
+		public IMenuItem SetTitle (Java.Lang.ICharSequence title) { return Call<IMenuItem> ("setTitle", "(Ljava/lang/CharSequence;)Landroid/view/MenuItem;", new JValue (title)); }
+		public bool HasSubMenu => (bool) Call ("hasSubMenu", "()Z");
+		public ISubMenu SubMenu => Call<ISubMenu> ("getSubMenu", "()Landroid/view/SubMenu;");
 	}
 
 	[Register ("android/view/SubMenu", "", "Android.Views.ISubMenuInvoker")]
 	public partial interface ISubMenu : IMenu
 	{
+		IMenuItem Item { [Register ("getItem", "()Landroid/view/MenuItem;", "")] get; }
 	}
 
 	[Register ("android/view/SubMenu", DoNotGenerateAcw = true)]
 	internal partial class ISubMenuInvoker : IMenuInvoker, ISubMenu
 	{
 		public ISubMenuInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public IMenuItem Item => Call<IMenuItem> ("getItem", "()Landroid/view/MenuItem;");
 	}
 }
 

@@ -16,6 +16,8 @@ namespace StandIn.JavaSide
 				.Static ("beginDelayedTransition", "(Landroid/view/ViewGroup;)V",
 					a => Vm.CallStatic (Vm.FindClass ("android/transition/TransitionManager"), "beginDelayedTransition(Landroid/view/ViewGroup;)V", a));
 			AnimatorSet ();
+			Vm.Define (Pkg + "widget/Toolbar", "android/view/ViewGroup")
+				.Ctor ("(Landroid/content/Context;)V", (o, a) => { o ["context"] = a [0]; o ["children"] = new List<JObj> (); });
 		}
 
 		static void AnimatorSet ()

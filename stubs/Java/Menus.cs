@@ -1,0 +1,128 @@
+// Stand-in: the Java side of android.support.v7.internal.view.menu (MenuBuilder, SubMenuBuilder,
+// MenuItemImpl) run by the in-process stand-in VM: a menu holds its items and submenus in order
+// and performs an item's action through its listener or the menu's callback.
+using System.Collections.Generic;
+using System.Linq;
+using StandIn;
+
+namespace StandIn.JavaSide
+{
+	[JavaSide]
+	public static class Menus
+	{
+		public const string Menu = "android/support/v7/internal/view/menu/";
+		const string CS = "Ljava/lang/CharSequence;";
+
+		public static List<JObj> Items (JObj menu) { return menu.Get<List<JObj>> ("items"); }
+
+		static void Define ()
+		{
+			Vm.Define (Menu + "MenuBuilder").Implements ("android/support/v4/internal/view/SupportMenu")
+				.Ctor ("(Landroid/content/Context;)V", (o, a) => { o ["context"] = a [0]; o ["items"] = new List<JObj> (); o ["presenters"] = new List<JObj> (); })
+				.M ("getContext", "()Landroid/content/Context;", (o, a) => o ["context"])
+				.M ("add", "(III" + CS + ")Landroid/view/MenuItem;", (o, a) => AddItem (o, a))
+				.M ("addSubMenu", "(III" + CS + ")Landroid/view/SubMenu;", (o, a) => {
+					var item = AddItem (o, a);
+					var sub = Vm.New (Menu + "SubMenuBuilder", "(Landroid/content/Context;L" + Menu + "MenuBuilder;L" + Menu + "MenuItemImpl;)V", o ["context"], o, item);
+					item ["subMenu"] = sub;
+					return sub;
+				})
+				.M ("findItem", "(I)Landroid/view/MenuItem;", (o, a) => Find (o, (int) a [0]))
+				.M ("getItem", "(I)Landroid/view/MenuItem;", (o, a) => Items (o) [(int) a [0]])
+				.M ("size", "()I", (o, a) => Items (o).Count)
+				.M ("clear", "()V", (o, a) => { Items (o).Clear (); return null; })
+				.M ("setCallback", "(L" + Menu + "MenuBuilder$Callback;)V", (o, a) => { o ["callback"] = a [0]; return null; })
+				.M ("getRootMenu", "()L" + Menu + "MenuBuilder;", (o, a) => o)
+				.M ("dispatchMenuItemSelected", "(L" + Menu + "MenuBuilder;Landroid/view/MenuItem;)Z",
+					(o, a) => o ["callback"] is JObj cb && (bool) Vm.Call (cb, "onMenuItemSelected", "(L" + Menu + "MenuBuilder;Landroid/view/MenuItem;)Z", a [0], a [1]))
+				.M ("performItemAction", "(Landroid/view/MenuItem;I)Z", (o, a) => {
+					var item = (JObj) a [0];
+					if (item == null || !item.Get<bool> ("enabled"))
+						return false;
+					bool invoked = (bool) Vm.Call (item, "invoke", "()Z");
+					if (item ["subMenu"] is JObj sub) {
+						foreach (var p in o.Get<List<JObj>> ("presenters").ToList ())
+							invoked |= (bool) Vm.Call (p, "onSubMenuSelected", "(L" + Menu + "SubMenuBuilder;)Z", sub);
+						if (!invoked)
+							Vm.Call (o, "close", "(Z)V", true);
+					} else if (invoked)
+						Vm.Call (o, "close", "(Z)V", true);
+					return invoked;
+				})
+				.M ("performIdentifierAction", "(II)Z", (o, a) => Vm.Call (o, "performItemAction", "(Landroid/view/MenuItem;I)Z", Find (o, (int) a [0]), a [1]))
+				.M ("addMenuPresenter", "(L" + Menu + "MenuPresenter;)V", (o, a) => {
+					o.Get<List<JObj>> ("presenters").Add ((JObj) a [0]);
+					Vm.Call ((JObj) a [0], "initForMenu", "(Landroid/content/Context;L" + Menu + "MenuBuilder;)V", o ["context"], o);
+					return null;
+				})
+				.M ("close", "(Z)V", (o, a) => {
+					if (o.Get<bool> ("closing"))
+						return null;
+					o ["closing"] = true;
+					foreach (var p in o.Get<List<JObj>> ("presenters").ToList ())
+						Vm.Call (p, "onCloseMenu", "(L" + Menu + "MenuBuilder;Z)V", o, a [0]);
+					o ["closing"] = false;
+					return null;
+				})
+				.M ("close", "()V", (o, a) => Vm.Call (o, "close", "(Z)V", true));
+
+			Vm.Define (Menu + "SubMenuBuilder", Menu + "MenuBuilder").Implements ("android/support/v4/internal/view/SupportSubMenu")
+				.Ctor ("(Landroid/content/Context;L" + Menu + "MenuBuilder;L" + Menu + "MenuItemImpl;)V", (o, a) => {
+					o ["context"] = a [0]; o ["items"] = new List<JObj> (); o ["presenters"] = new List<JObj> ();
+					o ["parent"] = a [1]; o ["item"] = a [2];
+				})
+				.M ("getItem", "()Landroid/view/MenuItem;", (o, a) => o ["item"])
+				.M ("getParentMenu", "()Landroid/view/Menu;", (o, a) => o ["parent"])
+				.M ("getRootMenu", "()L" + Menu + "MenuBuilder;", (o, a) => Vm.Call ((JObj) o ["parent"], "getRootMenu", "()L" + Menu + "MenuBuilder;"))
+				.M ("setCallback", "(L" + Menu + "MenuBuilder$Callback;)V", (o, a) => Vm.Call ((JObj) o ["parent"], "setCallback", "(L" + Menu + "MenuBuilder$Callback;)V", a [0]))
+				.M ("dispatchMenuItemSelected", "(L" + Menu + "MenuBuilder;Landroid/view/MenuItem;)Z",
+					(o, a) => Vm.Call ((JObj) o ["parent"], "dispatchMenuItemSelected", "(L" + Menu + "MenuBuilder;Landroid/view/MenuItem;)Z", a [0], a [1]));
+
+			Vm.Define (Menu + "MenuItemImpl").Implements ("android/support/v4/internal/view/SupportMenuItem")
+				.Ctor ("(L" + Menu + "MenuBuilder;IIILjava/lang/CharSequence;)V", (o, a) => {
+					o ["menu"] = a [0]; o ["groupId"] = a [1]; o ["itemId"] = a [2]; o ["order"] = a [3]; o ["title"] = a [4];
+					o ["enabled"] = true; o ["visible"] = true;
+				})
+				.M ("getItemId", "()I", (o, a) => o ["itemId"])
+				.M ("getGroupId", "()I", (o, a) => o ["groupId"])
+				.M ("getOrder", "()I", (o, a) => o ["order"])
+				.M ("getTitle", "()" + CS, (o, a) => o ["title"])
+				.M ("setTitle", "(" + CS + ")Landroid/view/MenuItem;", (o, a) => { o ["title"] = a [0]; return o; })
+				.M ("hasSubMenu", "()Z", (o, a) => o ["subMenu"] != null)
+				.M ("getSubMenu", "()Landroid/view/SubMenu;", (o, a) => o ["subMenu"])
+				.M ("isEnabled", "()Z", (o, a) => o ["enabled"])
+				.M ("setEnabled", "(Z)Landroid/view/MenuItem;", (o, a) => { o ["enabled"] = a [0]; return o; })
+				.M ("isVisible", "()Z", (o, a) => o ["visible"])
+				.M ("setVisible", "(Z)Landroid/view/MenuItem;", (o, a) => { o ["visible"] = a [0]; return o; })
+				.M ("setOnMenuItemClickListener", "(Landroid/view/MenuItem$OnMenuItemClickListener;)Landroid/view/MenuItem;", (o, a) => { o ["clickListener"] = a [0]; return o; })
+				// Invoking an item asks its own click listener first, then the root menu's callback.
+				.M ("invoke", "()Z", (o, a) => {
+					if (o ["clickListener"] is JObj l && (bool) Vm.Call (l, "onMenuItemClick", "(Landroid/view/MenuItem;)Z", o))
+						return true;
+					var menu = (JObj) o ["menu"];
+					var root = (JObj) Vm.Call (menu, "getRootMenu", "()L" + Menu + "MenuBuilder;");
+					return (bool) Vm.Call (menu, "dispatchMenuItemSelected", "(L" + Menu + "MenuBuilder;Landroid/view/MenuItem;)Z", root, o);
+				});
+		}
+
+		static JObj AddItem (JObj menu, object [] a)
+		{
+			var item = Vm.New (Menu + "MenuItemImpl", "(L" + Menu + "MenuBuilder;IIILjava/lang/CharSequence;)V", menu, a [0], a [1], a [2], a [3]);
+			var items = Items (menu);
+			int at = items.FindIndex (i => i.Get<int> ("order") > (int) a [2]);
+			items.Insert (at < 0 ? items.Count : at, item);
+			return item;
+		}
+
+		static JObj Find (JObj menu, int id)
+		{
+			foreach (var item in Items (menu)) {
+				if (item.Get<int> ("itemId") == id)
+					return item;
+				if (item ["subMenu"] is JObj sub && Find (sub, id) is JObj found)
+					return found;
+			}
+			return null;
+		}
+	}
+}
