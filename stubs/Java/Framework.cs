@@ -7,14 +7,65 @@ using StandIn;
 namespace StandIn.JavaSide
 {
 	[JavaSide]
-	static class Framework
+	public static class Framework
 	{
+		/// <summary>The app's layout resources: each id names the Java view class that inflating it makes.</summary>
+		public static readonly Dictionary<int, string> Layouts = new Dictionary<int, string> ();
+
+		public static List<JObj> Children (JObj group)
+		{
+			if (group ["children"] == null)
+				group ["children"] = new List<JObj> ();
+			return group.Get<List<JObj>> ("children");
+		}
+
+		static object AddView (JObj group, JObj child, int index)
+		{
+			if (child ["parent"] is JObj old)
+				Children (old).Remove (child);
+			var list = Children (group);
+			list.Insert (index < 0 || index > list.Count ? list.Count : index, child);
+			child ["parent"] = group;
+			return null;
+		}
+
+		static object RemoveView (JObj group, JObj child)
+		{
+			Children (group).Remove (child);
+			child ["parent"] = null;
+			return null;
+		}
+
 		static void Define ()
 		{
 			Vm.Define ("android/content/Context").Ctor ("()V");
-			Vm.Define ("android/view/View").Ctor ("(Landroid/content/Context;)V", (o, a) => o ["context"] = a [0]);
+			Vm.Define ("android/view/View").Ctor ("(Landroid/content/Context;)V", (o, a) => o ["context"] = a [0])
+				.M ("getContext", "()Landroid/content/Context;", (o, a) => o ["context"])
+				.M ("getParent", "()Landroid/view/ViewParent;", (o, a) => o ["parent"]);
 			Vm.Define ("android/view/ViewGroup", "android/view/View")
-				.Ctor ("(Landroid/content/Context;)V", (o, a) => { o ["context"] = a [0]; o ["children"] = new List<JObj> (); });
+				.Ctor ("(Landroid/content/Context;)V", (o, a) => o ["context"] = a [0])
+				.M ("addView", "(Landroid/view/View;)V", (o, a) => AddView (o, (JObj) a [0], -1))
+				.M ("addView", "(Landroid/view/View;I)V", (o, a) => AddView (o, (JObj) a [0], (int) a [1]))
+				.M ("removeView", "(Landroid/view/View;)V", (o, a) => RemoveView (o, (JObj) a [0]))
+				.M ("removeViewAt", "(I)V", (o, a) => RemoveView (o, Children (o) [(int) a [0]]))
+				.M ("getChildCount", "()I", (o, a) => Children (o).Count)
+				.M ("getChildAt", "(I)Landroid/view/View;", (o, a) => (int) a [0] < Children (o).Count ? Children (o) [(int) a [0]] : null);
+			Vm.Define ("android/view/LayoutInflater")
+				.Ctor ("(Landroid/content/Context;)V", (o, a) => o ["context"] = a [0])
+				.Static ("from", "(Landroid/content/Context;)Landroid/view/LayoutInflater;", a => {
+					var context = (JObj) a [0];
+					return context ["inflater"] ?? (context ["inflater"] = Vm.New ("android/view/LayoutInflater", "(Landroid/content/Context;)V", context));
+				})
+				.M ("inflate", "(ILandroid/view/ViewGroup;Z)Landroid/view/View;", (o, a) => {
+					if (!Layouts.TryGetValue ((int) a [0], out var cls))
+						throw new JavaException ("android/content/res/Resources$NotFoundException", "layout " + a [0]);
+					var view = Vm.New (cls, "(Landroid/content/Context;)V", o ["context"]);
+					if (a [1] is JObj root && (bool) a [2]) {
+						Vm.Call (root, "addView", "(Landroid/view/View;)V", view);
+						return root;
+					}
+					return view;
+				});
 			// The transition framework records each delayed transition on its scene root.
 			Vm.Define ("android/transition/TransitionManager")
 				.Static ("beginDelayedTransition", "(Landroid/view/ViewGroup;)V", a => {

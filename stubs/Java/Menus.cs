@@ -64,7 +64,14 @@ namespace StandIn.JavaSide
 					o ["closing"] = false;
 					return null;
 				})
-				.M ("close", "()V", (o, a) => Vm.Call (o, "close", "(Z)V", true));
+				.M ("close", "()V", (o, a) => Vm.Call (o, "close", "(Z)V", true))
+				.M ("getVisibleItems", "()Ljava/util/ArrayList;", (o, a) => Items (o).Where (i => i.Get<bool> ("visible")).ToList ())
+				.M ("flagActionItems", "()V", (o, a) => {
+					foreach (var p in o.Get<List<JObj>> ("presenters").ToList ())
+						Vm.Call (p, "flagActionItems", "()Z");
+					return null;
+				});
+			Presenter ();
 
 			Vm.Define (Menu + "SubMenuBuilder", Menu + "MenuBuilder").Implements ("android/support/v4/internal/view/SupportSubMenu")
 				.Ctor ("(Landroid/content/Context;L" + Menu + "MenuBuilder;L" + Menu + "MenuItemImpl;)V", (o, a) => {
@@ -103,6 +110,74 @@ namespace StandIn.JavaSide
 					var root = (JObj) Vm.Call (menu, "getRootMenu", "()L" + Menu + "MenuBuilder;");
 					return (bool) Vm.Call (menu, "dispatchMenuItemSelected", "(L" + Menu + "MenuBuilder;Landroid/view/MenuItem;)Z", root, o);
 				});
+		}
+
+		const string MB = "L" + Menu + "MenuBuilder;";
+
+		/// <summary>The presenter base: it builds one item view per visible item into its menu view.</summary>
+		static void Presenter ()
+		{
+			Vm.Define (Menu + "BaseMenuPresenter").Implements ("android/support/v7/internal/view/menu/MenuPresenter")
+				.Field ("mContext", "Landroid/content/Context;").Field ("mInflater", "Landroid/view/LayoutInflater;")
+				.Field ("mMenu", MB).Field ("mMenuView", "L" + Menu + "MenuView;")
+				.Field ("mSystemContext", "Landroid/content/Context;").Field ("mSystemInflater", "Landroid/view/LayoutInflater;")
+				.Ctor ("(Landroid/content/Context;II)V", (o, a) => {
+					o ["mSystemContext"] = a [0];
+					o ["mSystemInflater"] = Inflater ((JObj) a [0]);
+					o ["menuLayout"] = a [1];
+					o ["itemLayout"] = a [2];
+				})
+				.Prop ("id", "I")
+				.M ("setCallback", "(L" + Menu + "MenuPresenter$Callback;)V", (o, a) => o ["callback"] = a [0])
+				.M ("initForMenu", "(Landroid/content/Context;" + MB + ")V", (o, a) => {
+					o ["mContext"] = a [0];
+					o ["mInflater"] = Inflater ((JObj) a [0]);
+					o ["mMenu"] = a [1];
+					return null;
+				})
+				.M ("getMenuView", "(Landroid/view/ViewGroup;)L" + Menu + "MenuView;", (o, a) => {
+					if (o ["mMenuView"] == null) {
+						o ["mMenuView"] = Vm.Call ((JObj) o ["mSystemInflater"], "inflate", "(ILandroid/view/ViewGroup;Z)Landroid/view/View;", o ["menuLayout"], a [0], false);
+						Vm.Call ((JObj) o ["mMenuView"], "initialize", "(" + MB + ")V", o ["mMenu"]);
+						Vm.Call (o, "updateMenuView", "(Z)V", true);
+					}
+					return o ["mMenuView"];
+				})
+				.M ("updateMenuView", "(Z)V", (o, a) => {
+					var parent = (JObj) o ["mMenuView"];
+					if (parent == null)
+						return null;
+					int index = 0;
+					if (o ["mMenu"] is JObj menu) {
+						Vm.Call (menu, "flagActionItems", "()V");
+						foreach (var item in (List<JObj>) Vm.Call (menu, "getVisibleItems", "()Ljava/util/ArrayList;")) {
+							var convert = (JObj) Vm.Call (parent, "getChildAt", "(I)Landroid/view/View;", index);
+							var view = convert != null && convert.Class.IsAssignableTo (Vm.FindClass (Menu + "MenuView$ItemView")) ? convert
+								: (JObj) Vm.Call ((JObj) o ["mInflater"], "inflate", "(ILandroid/view/ViewGroup;Z)Landroid/view/View;", o ["itemLayout"], parent, false);
+							Vm.Call (view, "initialize", "(L" + Menu + "MenuItemImpl;I)V", item, 0);
+							if (view != convert)
+								Vm.Call (o, "addItemView", "(Landroid/view/View;I)V", view, index);
+							index++;
+						}
+					}
+					while (index < (int) Vm.Call (parent, "getChildCount", "()I"))
+						if (!(bool) Vm.Call (o, "filterLeftoverView", "(Landroid/view/ViewGroup;I)Z", parent, index))
+							index++;
+					return null;
+				})
+				.M ("addItemView", "(Landroid/view/View;I)V", (o, a) => Vm.Call ((JObj) o ["mMenuView"], "addView", "(Landroid/view/View;I)V", a [0], a [1]))
+				.M ("filterLeftoverView", "(Landroid/view/ViewGroup;I)Z", (o, a) => { Vm.Call ((JObj) a [0], "removeViewAt", "(I)V", a [1]); return true; })
+				.M ("flagActionItems", "()Z", (o, a) => false)
+				.M ("onCloseMenu", "(" + MB + "Z)V", (o, a) => o ["callback"] is JObj cb ? Vm.Call (cb, "onCloseMenu", "(" + MB + "Z)V", a [0], a [1]) : null)
+				.M ("onSubMenuSelected", "(L" + Menu + "SubMenuBuilder;)Z",
+					(o, a) => o ["callback"] is JObj cb && (bool) Vm.Call (cb, "onOpenSubMenu", "(" + MB + ")Z", a [0]));
+			Vm.DefineInterface (Menu + "MenuPresenter");
+			Vm.DefineInterface (Menu + "MenuView$ItemView");
+		}
+
+		static JObj Inflater (JObj context)
+		{
+			return (JObj) Vm.CallStatic (Vm.FindClass ("android/view/LayoutInflater"), "from(Landroid/content/Context;)Landroid/view/LayoutInflater;", new object [] { context });
 		}
 
 		static JObj AddItem (JObj menu, object [] a)
