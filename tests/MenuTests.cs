@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 using Android.Support.V7.Internal.View.Menu;
 using Android.Views;
@@ -69,6 +70,78 @@ namespace Tests
 			Assert.Equal (sub.Handle, ((JObj) callback ["opened"]).Handle);
 			presenter.OnCloseMenu (menu, true);
 			Assert.Equal (true, callback ["closed"]);
+		}
+	
+		class Picker : Java.Lang.Object, MenuBuilder.ICallback
+		{
+			public readonly List<string> Picked = new List<string> ();
+			public bool OnMenuItemSelected (MenuBuilder menu, IMenuItem item) { Picked.Add (item.TitleFormatted.ToString ()); return true; }
+			public void OnMenuModeChange (MenuBuilder menu) { }
+		}
+
+		[Fact]
+		public void MenuDialogListsPicksAndCloses ()
+		{
+			var menu = new MenuBuilder (new Context ());
+			menu.Add (0, 1, 0, S ("one"));
+			menu.Add (0, 2, 0, S ("two"));
+			var sub = (SubMenuBuilder) menu.AddSubMenu (0, 3, 0, S ("more"));
+			var picker = new Picker ();
+			menu.SetCallback (picker);
+			var helper = new MenuDialogHelper (menu);
+
+			helper.Show (null);
+			var dialog = (JObj) Vm.Obj (helper.Handle) ["dialog"];
+			Assert.True ((bool) dialog ["showing"]);
+			Assert.Equal (new [] { "one", "two", "more" }, ((List<object>) dialog ["items"]).Select (Vm.Text));
+			var face = Java.Lang.Object.GetObject<Android.Content.IDialogInterface> (dialog.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			helper.OnClick (face, 1);
+			Assert.Equal (new [] { "two" }, picker.Picked);
+
+			Assert.False (helper.OnKey (face, (Keycode) 29, new KeyEvent (KeyEventActions.Up, (Keycode) 29)));
+			Assert.True (helper.OnKey (face, Keycode.Back, new KeyEvent (KeyEventActions.Down, Keycode.Back)));
+			Assert.True ((bool) dialog ["showing"]);
+			Assert.True (helper.OnKey (face, Keycode.Back, new KeyEvent (KeyEventActions.Up, Keycode.Back)));
+			Assert.False ((bool) dialog ["showing"]);
+
+			helper.Show (null);
+			helper.OnCloseMenu (sub, false);
+			Assert.True ((bool) ((JObj) Vm.Obj (helper.Handle) ["dialog"]) ["showing"]);
+			helper.OnCloseMenu (menu, false);
+			Assert.False ((bool) ((JObj) Vm.Obj (helper.Handle) ["dialog"]) ["showing"]);
+			helper.Show (null);
+			helper.Dismiss ();
+			Assert.False ((bool) ((JObj) Vm.Obj (helper.Handle) ["dialog"]) ["showing"]);
+
+			Assert.False (helper.OnOpenSubMenu (sub));
+			var callback = JavaCallback ();
+			Vm.Call (Vm.Obj (helper.Handle), "setPresenterCallback", "(L" + Menus.Menu + "MenuPresenter$Callback;)V", callback);
+			Assert.True (helper.OnOpenSubMenu (sub));
+			Assert.Equal (sub.Handle, ((JObj) callback ["opened"]).Handle);
+		}
+
+		[Fact]
+		public void WrappersReadAndChangeTheSupportMenu ()
+		{
+			var context = new Context ();
+			var support = new MenuBuilder (context);
+			support.Add (0, 1, 0, S ("one"));
+			var menu = MenuWrapperFactory.WrapSupportMenu (context, support);
+			Assert.Equal (1, menu.Size ());
+			menu.Add (0, 2, 1, S ("two"));
+			Assert.Equal ("two", support.FindItem (2).TitleFormatted.ToString ());
+			var sub = menu.AddSubMenu (0, 3, 2, S ("more"));
+			sub.Add (0, 4, 0, S ("deep"));
+			Assert.Equal ("deep", support.FindItem (4).TitleFormatted.ToString ());
+			Assert.Equal (3, sub.Item.ItemId);
+
+			var item = MenuWrapperFactory.WrapSupportMenuItem (context, Java.Lang.Object.GetObject<Android.Support.V4.Internal.View.ISupportMenuItem> (support.FindItem (1).Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer));
+			item.SetTitle (S ("first"));
+			Assert.Equal ("first", support.GetItem (0).TitleFormatted.ToString ());
+			Assert.True (menu.FindItem (3).HasSubMenu);
+			var wrappedSub = MenuWrapperFactory.WrapSupportSubMenu (context, (SubMenuBuilder) support.FindItem (3).SubMenu);
+			Assert.Equal ("deep", wrappedSub.GetItem (0).TitleFormatted.ToString ());
+			Assert.Null (MenuWrapperFactory.WrapSupportMenu (context, null));
 		}
 	}
 }

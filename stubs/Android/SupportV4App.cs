@@ -56,9 +56,15 @@ namespace Android.Support.V4.Internal.View
 	{
 	}
 
-	[Register ("android/support/v4/internal/view/SupportMenuItem", "", "")]
+	[Register ("android/support/v4/internal/view/SupportMenuItem", "", "Android.Support.V4.Internal.View.ISupportMenuItemInvoker")]
 	public partial interface ISupportMenuItem : global::Android.Views.IMenuItem
 	{
+	}
+
+	[Register ("android/support/v4/internal/view/SupportMenuItem", DoNotGenerateAcw = true)]
+	internal class ISupportMenuItemInvoker : global::Android.Views.IMenuItemInvoker, ISupportMenuItem
+	{
+		public ISupportMenuItemInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/support/v4/internal/view/SupportSubMenu", "", "")]

@@ -83,7 +83,12 @@ namespace Android.Views
 	public partial class KeyEvent : Java.Lang.Object
 	{
 		protected KeyEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public KeyEvent (KeyEventActions action, Keycode code) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { Create ("(II)V", new JValue ((int) action), new JValue ((int) code)); }
+		protected override IntPtr ThresholdClass => JNIEnv.FindClass ("android/view/KeyEvent");
+		protected override Type ThresholdType => typeof (KeyEvent);
 	}
+
+	public enum KeyEventActions { Down = 0, Up = 1 }
 
 	public enum Keycode { Back = 4, Menu = 82 }
 
