@@ -13,6 +13,9 @@ namespace StandIn.JavaSide
 		public const string Menu = "android/support/v7/internal/view/menu/";
 		const string CS = "Ljava/lang/CharSequence;";
 
+		/// <summary>The app's menu resources: each id lists the items (id and title) that inflating it adds.</summary>
+		public static readonly Dictionary<int, (int id, string title) []> Resources = new Dictionary<int, (int, string) []> ();
+
 		public static List<JObj> Items (JObj menu) { return menu.Get<List<JObj>> ("items"); }
 
 		static void Define ()
@@ -72,6 +75,15 @@ namespace StandIn.JavaSide
 					return null;
 				});
 			Presenter ();
+			Vm.Define ("android/view/MenuInflater")
+				.Ctor ("(Landroid/content/Context;)V", (o, a) => o ["context"] = a [0])
+				.M ("inflate", "(ILandroid/view/Menu;)V", (o, a) => {
+					if (!Resources.TryGetValue ((int) a [0], out var items))
+						throw new JavaException ("android/content/res/Resources$NotFoundException", "menu " + a [0]);
+					foreach (var (id, title) in items)
+						Vm.Call ((JObj) a [1], "add", "(III" + CS + ")Landroid/view/MenuItem;", 0, id, 0, Vm.NewString (title));
+					return null;
+				});
 
 			Vm.Define (Menu + "SubMenuBuilder", Menu + "MenuBuilder").Implements ("android/support/v4/internal/view/SupportSubMenu")
 				.Ctor ("(Landroid/content/Context;L" + Menu + "MenuBuilder;L" + Menu + "MenuItemImpl;)V", (o, a) => {
