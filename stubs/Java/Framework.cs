@@ -12,6 +12,18 @@ namespace StandIn.JavaSide
 		/// <summary>The app's layout resources: each id names the Java view class that inflating it makes.</summary>
 		public static readonly Dictionary<int, string> Layouts = new Dictionary<int, string> ();
 
+		static readonly Queue<System.Action> posted = new Queue<System.Action> ();
+
+		/// <summary>Queues work for the main thread, as a view's post does.</summary>
+		public static void Post (System.Action work) { posted.Enqueue (work); }
+
+		/// <summary>The host's main loop: runs everything posted so far.</summary>
+		public static void RunLooper ()
+		{
+			while (posted.Count > 0)
+				posted.Dequeue () ();
+		}
+
 		public static List<JObj> Children (JObj group)
 		{
 			if (group ["children"] == null)
@@ -29,6 +41,13 @@ namespace StandIn.JavaSide
 			return null;
 		}
 
+		/// <summary>Copies the size (and the margins, gravity and weight, where the source has them) of other layout params.</summary>
+		public static void CopyParams (JObj to, JObj from)
+		{
+			foreach (var f in new [] { "width", "height", "leftMargin", "topMargin", "rightMargin", "bottomMargin", "gravity", "weight" })
+				to [f] = from [f];
+		}
+
 		static object RemoveView (JObj group, JObj child)
 		{
 			Children (group).Remove (child);
@@ -39,6 +58,7 @@ namespace StandIn.JavaSide
 		static void Define ()
 		{
 			Vm.Define ("android/content/Context").Ctor ("()V");
+			Vm.Define ("android/content/res/Configuration").Ctor ("()V");
 			Vm.Define ("android/view/View").Ctor ("(Landroid/content/Context;)V", (o, a) => o ["context"] = a [0])
 				.M ("getContext", "()Landroid/content/Context;", (o, a) => o ["context"])
 				.M ("getParent", "()Landroid/view/ViewParent;", (o, a) => o ["parent"]);
@@ -50,6 +70,13 @@ namespace StandIn.JavaSide
 				.M ("removeViewAt", "(I)V", (o, a) => RemoveView (o, Children (o) [(int) a [0]]))
 				.M ("getChildCount", "()I", (o, a) => Children (o).Count)
 				.M ("getChildAt", "(I)Landroid/view/View;", (o, a) => (int) a [0] < Children (o).Count ? Children (o) [(int) a [0]] : null);
+			Vm.Define ("android/view/ViewGroup$LayoutParams")
+				.Ctor ("(II)V", (o, a) => { o ["width"] = a [0]; o ["height"] = a [1]; })
+				.Ctor ("(Landroid/view/ViewGroup$LayoutParams;)V", (o, a) => CopyParams (o, (JObj) a [0]))
+				.Field ("width", "I").Field ("height", "I");
+			Vm.Define ("android/view/ViewGroup$MarginLayoutParams", "android/view/ViewGroup$LayoutParams")
+				.Ctor ("(II)V", (o, a) => { o ["width"] = a [0]; o ["height"] = a [1]; })
+				.Ctor ("(Landroid/view/ViewGroup$LayoutParams;)V", (o, a) => CopyParams (o, (JObj) a [0]));
 			Vm.Define ("android/view/LayoutInflater")
 				.Ctor ("(Landroid/content/Context;)V", (o, a) => o ["context"] = a [0])
 				.Static ("from", "(Landroid/content/Context;)Landroid/view/LayoutInflater;", a => {
