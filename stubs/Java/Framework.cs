@@ -12,6 +12,12 @@ namespace StandIn.JavaSide
 		/// <summary>The app's layout resources: each id names the Java view class that inflating it makes.</summary>
 		public static readonly Dictionary<int, string> Layouts = new Dictionary<int, string> ();
 
+		/// <summary>The app's string resources.</summary>
+		public static readonly Dictionary<int, string> Strings = new Dictionary<int, string> ();
+
+		/// <summary>The app's manifest: the parent activity (Java class name) that each activity names.</summary>
+		public static readonly Dictionary<string, string> ParentActivities = new Dictionary<string, string> ();
+
 		static readonly Queue<System.Action> posted = new Queue<System.Action> ();
 
 		/// <summary>Queues work for the main thread, as a view's post does.</summary>
@@ -57,7 +63,13 @@ namespace StandIn.JavaSide
 
 		static void Define ()
 		{
-			Vm.Define ("android/content/Context").Ctor ("()V");
+			Vm.Define ("android/content/Context").Ctor ("()V")
+				.M ("getString", "(I)Ljava/lang/String;", (o, a) => Strings.TryGetValue ((int) a [0], out var text) ? Vm.NewString (text)
+					: throw new JavaException ("android/content/res/Resources$NotFoundException", "string " + a [0]));
+			Vm.Define ("android/content/Intent")
+				.Ctor ("(Ljava/lang/String;)V", (o, a) => o ["action"] = a [0])
+				.M ("getAction", "()Ljava/lang/String;", (o, a) => o ["action"]);
+			Vm.Define ("android/graphics/drawable/Drawable").Ctor ("()V");
 			Vm.Define ("android/content/res/Configuration").Ctor ("()V");
 			Vm.Define ("android/view/View").Ctor ("(Landroid/content/Context;)V", (o, a) => o ["context"] = a [0])
 				.M ("getContext", "()Landroid/content/Context;", (o, a) => o ["context"])

@@ -246,9 +246,14 @@ namespace StandIn
 				if (!(i.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute ir))
 					continue;
 				c.Interfaces.Add (Class (ir.Name));
-				foreach (var m in i.GetMethods ())
-					if (m.GetCustomAttribute<RegisterAttribute> () is RegisterAttribute r && !c.Connectors.ContainsKey (r.Name + r.Signature))
-						c.Connectors [r.Name + r.Signature] = Connector (i, r.Connector, m);
+				// A member that a bound base class implements is Java's own code, not an override.
+				var map = t.GetInterfaceMap (i);
+				for (int k = 0; k < map.InterfaceMethods.Length; k++) {
+					var m = map.InterfaceMethods [k];
+					if (IsBound (map.TargetMethods [k].DeclaringType) || !(m.GetCustomAttribute<RegisterAttribute> () is RegisterAttribute r) || c.Connectors.ContainsKey (r.Name + r.Signature))
+						continue;
+					c.Connectors [r.Name + r.Signature] = Connector (i, r.Connector, m);
+				}
 			}
 			return c;
 		}
