@@ -47,6 +47,33 @@ namespace StandIn.JavaSide
 			return null;
 		}
 
+		public const int AtMost = int.MinValue, Exactly = 0x40000000;
+
+		static int Resolve (int size, int spec)
+		{
+			int mode = spec & unchecked ((int) 0xc0000000), specSize = spec & 0x3fffffff;
+			return mode == Exactly ? specSize : mode == AtMost ? System.Math.Min (size, specSize) : size;
+		}
+
+		// A view with an id saves its state under that id; a group saves its children too.
+		static object SaveState (JObj view, JObj container)
+		{
+			if (view.Get<int> ("id") != 0)
+				container.Get<Dictionary<int, object>> ("values") [view.Get<int> ("id")] = Vm.Call (view, "onSaveInstanceState", "()Landroid/os/Parcelable;");
+			foreach (var child in view ["children"] is List<JObj> list ? list.ToArray () : new JObj [0])
+				SaveState (child, container);
+			return null;
+		}
+
+		static object RestoreState (JObj view, JObj container)
+		{
+			if (view.Get<int> ("id") != 0 && container.Get<Dictionary<int, object>> ("values").TryGetValue (view.Get<int> ("id"), out var state))
+				Vm.Call (view, "onRestoreInstanceState", "(Landroid/os/Parcelable;)V", state);
+			foreach (var child in view ["children"] is List<JObj> list ? list.ToArray () : new JObj [0])
+				RestoreState (child, container);
+			return null;
+		}
+
 		/// <summary>Copies the size (and the margins, gravity and weight, where the source has them) of other layout params.</summary>
 		public static void CopyParams (JObj to, JObj from)
 		{
@@ -70,9 +97,26 @@ namespace StandIn.JavaSide
 				.Ctor ("(Ljava/lang/String;)V", (o, a) => o ["action"] = a [0])
 				.M ("getAction", "()Ljava/lang/String;", (o, a) => o ["action"]);
 			Vm.Define ("android/graphics/drawable/Drawable").Ctor ("()V");
+			Vm.Define ("android/util/SparseArray").Ctor ("()V", (o, a) => o ["values"] = new Dictionary<int, object> ())
+				.M ("size", "()I", (o, a) => o.Get<Dictionary<int, object>> ("values").Count);
 			Vm.Define ("android/content/res/Configuration").Ctor ("()V");
+			// Views measure to their minimum size within the parent's limit and keep the frame they are laid out in.
 			Vm.Define ("android/view/View").Ctor ("(Landroid/content/Context;)V", (o, a) => o ["context"] = a [0])
 				.M ("getContext", "()Landroid/content/Context;", (o, a) => o ["context"])
+				.Prop ("visibility", "I").Prop ("alpha", "F").Prop ("id", "I").Prop ("minimumWidth", "I").Prop ("minimumHeight", "I")
+				.M ("measure", "(II)V", (o, a) => {
+					o ["measuredWidth"] = Resolve (o.Get<int> ("minimumWidth"), (int) a [0]);
+					o ["measuredHeight"] = Resolve (o.Get<int> ("minimumHeight"), (int) a [1]);
+					return null;
+				})
+				.M ("getMeasuredWidth", "()I", (o, a) => o.Get<int> ("measuredWidth"))
+				.M ("getMeasuredHeight", "()I", (o, a) => o.Get<int> ("measuredHeight"))
+				.M ("layout", "(IIII)V", (o, a) => { o ["left"] = a [0]; o ["top"] = a [1]; o ["right"] = a [2]; o ["bottom"] = a [3]; return null; })
+				.M ("post", "(Ljava/lang/Runnable;)Z", (o, a) => { Post (() => Vm.Call ((JObj) a [0], "run", "()V")); return true; })
+				.M ("saveHierarchyState", "(Landroid/util/SparseArray;)V", (o, a) => SaveState (o, (JObj) a [0]))
+				.M ("restoreHierarchyState", "(Landroid/util/SparseArray;)V", (o, a) => RestoreState (o, (JObj) a [0]))
+				.M ("onSaveInstanceState", "()Landroid/os/Parcelable;", (o, a) => null)
+				.M ("onRestoreInstanceState", "(Landroid/os/Parcelable;)V", (o, a) => null)
 				.M ("getParent", "()Landroid/view/ViewParent;", (o, a) => o ["parent"]);
 			Vm.Define ("android/view/ViewGroup", "android/view/View")
 				.Ctor ("(Landroid/content/Context;)V", (o, a) => o ["context"] = a [0])

@@ -22,6 +22,8 @@ namespace StandIn.JavaSide
 		{
 			running.Remove (anim);
 			anim ["running"] = false;
+			if (!cancelled && anim ["alpha"] != null)
+				Vm.Call ((JObj) anim ["view"], "setAlpha", "(F)V", anim ["alpha"]);
 			var l = (JObj) anim ["listener"];
 			if (l == null)
 				return;
@@ -44,6 +46,7 @@ namespace StandIn.JavaSide
 				.Ctor ("(Landroid/view/View;)V", (o, a) => { o ["view"] = a [0]; o ["duration"] = 300L; })
 				.M ("setDuration", "(J)" + vpac, (o, a) => { o ["duration"] = a [0]; return o; })
 				.M ("getDuration", "()J", (o, a) => o ["duration"])
+				.M ("alpha", "(F)" + vpac, (o, a) => { o ["alpha"] = a [0]; return o; })
 				.M ("setInterpolator", "(Landroid/view/animation/Interpolator;)" + vpac, (o, a) => { o ["interpolator"] = a [0]; return o; })
 				.M ("setListener", "(Landroid/support/v4/view/ViewPropertyAnimatorListener;)" + vpac, (o, a) => { o ["listener"] = a [0]; return o; })
 				.M ("start", "()V", (o, a) => {
