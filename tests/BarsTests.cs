@@ -1,4 +1,7 @@
+using System.Collections.Generic;
 using Android.Content;
+using Android.Graphics.Drawables;
+using Android.Support.V7.Internal.App;
 using Android.Runtime;
 using Android.Support.V7.Internal.Widget;
 using Android.Support.V7.Widget;
@@ -85,6 +88,126 @@ namespace Tests
 			Assert.Equal (new object [] { 10, 15, 40, 25 }, new [] { Vm.Obj (child.Handle) ["left"], Vm.Obj (child.Handle) ["top"], Vm.Obj (child.Handle) ["right"], Vm.Obj (child.Handle) ["bottom"] });
 			Assert.Equal (-30, bar.Position (child, 100, true));
 			Assert.Equal (70, Vm.Obj (child.Handle) ["left"]);
+		}
+	
+		class Window : Java.Lang.Object, IWindowCallback
+		{
+			public readonly List<int> Items = new List<int> ();
+			public bool OnMenuItemSelected (int featureId, IMenuItem item) { Items.Add (item.ItemId); return true; }
+		}
+
+		class Adapter : Java.Lang.Object, Android.Widget.ISpinnerAdapter
+		{
+			public int Count => 3;
+		}
+
+		class Selection : Java.Lang.Object, AdapterViewCompat.IOnItemSelectedListener
+		{
+			public readonly List<int> Positions = new List<int> ();
+			public void OnItemSelected (AdapterViewCompat parent, View view, int position, long id) { Positions.Add (position); }
+			public void OnNothingSelected (AdapterViewCompat parent) { }
+		}
+
+		class SearchBox : View, Android.Support.V7.View.ICollapsibleActionView
+		{
+			public readonly List<string> Heard = new List<string> ();
+			public SearchBox (Context context) : base (context) { }
+			public void OnActionViewExpanded () { Heard.Add ("expanded"); }
+			public void OnActionViewCollapsed () { Heard.Add ("collapsed"); }
+		}
+
+		[Fact]
+		public void ToolbarWrapperShowsTitlesIconsModesAndMenus ()
+		{
+			var context = new Context ();
+			var toolbar = new Toolbar (context);
+			var tb = Vm.Obj (toolbar.Handle);
+			var wrapper = new ToolbarWidgetWrapper (toolbar, false);
+			Assert.Equal (toolbar.Handle, wrapper.ViewGroup.Handle);
+			Assert.Same (context, wrapper.Context);
+			wrapper.SetWindowTitle ("Inbox");
+			Assert.Equal ("Inbox", wrapper.Title);
+			wrapper.Title = "Mail";
+			wrapper.SetWindowTitle ("Ignored");
+			wrapper.Subtitle = "3 new";
+			Assert.Equal ("Mail", wrapper.Title);
+			Assert.Equal ("3 new", wrapper.Subtitle);
+
+			var icon = new Drawable ();
+			Assert.False (wrapper.HasIcon);
+			wrapper.SetIcon (icon);
+			Assert.True (wrapper.HasIcon);
+			Assert.Same (Vm.Obj (icon.Handle), tb ["logo"]);
+			wrapper.SetLogo (0x7f020001);
+			Assert.True (wrapper.HasLogo);
+			Assert.Equal (0x7f020001, ((JObj) tb ["logo"]) ["resource"]);
+			var up = new Drawable ();
+			wrapper.SetNavigationIcon (up);
+			Assert.Null (tb ["navigationIcon"]);
+			wrapper.SetNavigationContentDescription ("Back");
+			wrapper.DisplayOptions = 4 | 8;
+			Assert.Same (Vm.Obj (up.Handle), tb ["navigationIcon"]);
+			Assert.Equal ("Back", Vm.Text (tb ["navigationContentDescription"]));
+			Assert.Null (tb ["logo"]);
+			wrapper.DisplayOptions = 4;
+			Assert.Null (tb ["title"]);
+			var custom = new View (context);
+			wrapper.CustomView = custom;
+			Assert.DoesNotContain (Vm.Obj (custom.Handle), Framework.Children (tb));
+			wrapper.DisplayOptions = 4 | 16;
+			Assert.Contains (Vm.Obj (custom.Handle), Framework.Children (tb));
+
+			var selection = new Selection ();
+			Assert.Throws<JavaException> (() => wrapper.DropdownSelectedPosition = 1);
+			wrapper.SetDropdownParams (new Adapter (), selection);
+			wrapper.NavigationMode = 1;
+			wrapper.DropdownSelectedPosition = 2;
+			Assert.Equal (3, wrapper.DropdownItemCount);
+			Assert.Equal (2, wrapper.DropdownSelectedPosition);
+			Assert.Equal (new [] { 2 }, selection.Positions);
+			var tabs = new ScrollingTabContainerView (context);
+			wrapper.SetEmbeddedTabView (tabs);
+			Assert.True (wrapper.HasEmbeddedTabs);
+			wrapper.NavigationMode = 2;
+			Assert.Same (Vm.Obj (tabs.Handle), Framework.Children (tb) [0]);
+			Assert.DoesNotContain ((JObj) Vm.Obj (wrapper.Handle) ["spinner"], Framework.Children (tb));
+
+			Assert.False (wrapper.CanSplit ());
+			Assert.Throws<JavaException> (() => wrapper.SetSplitToolbar (true));
+
+			var menu = (IMenu) Java.Lang.Object.GetObject<Android.Support.V7.Internal.View.Menu.MenuBuilder> (((JObj) Vm.Call (tb, "getMenu", "()Landroid/view/Menu;")).Handle, JniHandleOwnership.DoNotTransfer);
+			var search = new SearchBox (context);
+			menu.Add (0, 3, 0, new Java.Lang.String ("search")).SetActionView (search);
+			Assert.True (wrapper.CanShowOverflowMenu ());
+			Assert.True (wrapper.ShowOverflowMenu ());
+			Framework.RunLooper ();
+			Assert.True (wrapper.IsOverflowMenuShowing);
+			Assert.True (menu.FindItem (3).ExpandActionView ());
+			Assert.True (wrapper.HasExpandedActionView);
+			Vm.Call (tb, "setId", "(I)V", 0x7f0b0001);
+			var state = new Android.Util.SparseArray ();
+			wrapper.SaveHierarchyState (state);
+			wrapper.CollapseActionView ();
+			wrapper.DismissPopupMenus ();
+			Assert.False (wrapper.HasExpandedActionView || wrapper.IsOverflowMenuShowing);
+			wrapper.RestoreHierarchyState (state);
+			Framework.RunLooper ();
+			Framework.RunLooper ();
+			Assert.True (wrapper.HasExpandedActionView);
+			Assert.True (wrapper.IsOverflowMenuShowing);
+			Assert.Equal (new [] { "expanded", "collapsed", "expanded" }, search.Heard);
+
+			var window = new Window ();
+			wrapper.SetWindowCallback (window);
+			Vm.Call (tb, "performNavigationClick", "()V");
+			Assert.Empty (window.Items);
+			wrapper.SetMenuPrepared ();
+			Vm.Call (tb, "performNavigationClick", "()V");
+			Assert.Equal (new [] { 0x0102002c }, window.Items);
+
+			wrapper.AnimateToVisibility (8);
+			SupportV4.RunAllAnimations ();
+			Assert.Equal (8, tb ["visibility"]);
 		}
 	}
 }

@@ -118,5 +118,6 @@ namespace Android.Widget
 	[Register ("android/widget/SpinnerAdapter", "", "")]
 	public interface ISpinnerAdapter : IJavaObject
 	{
+		int Count { [Register ("getCount", "()I", "")] get; }
 	}
 }

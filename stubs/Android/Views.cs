@@ -127,6 +127,12 @@ namespace Android.Views
 		IMenuItem SetTitle (Java.Lang.ICharSequence title);
 		bool HasSubMenu { [Register ("hasSubMenu", "()Z", "")] get; }
 		ISubMenu SubMenu { [Register ("getSubMenu", "()Landroid/view/SubMenu;", "")] get; }
+		[Register ("setActionView", "(Landroid/view/View;)Landroid/view/MenuItem;", "")]
+		IMenuItem SetActionView (View view);
+		[Register ("expandActionView", "()Z", "")]
+		bool ExpandActionView ();
+		[Register ("collapseActionView", "()Z", "")]
+		bool CollapseActionView ();
 	}
 
 	[Register ("android/view/MenuItem", DoNotGenerateAcw = true)]
@@ -138,6 +144,9 @@ namespace Android.Views
 		public IMenuItem SetTitle (Java.Lang.ICharSequence title) { return Call<IMenuItem> ("setTitle", "(Ljava/lang/CharSequence;)Landroid/view/MenuItem;", new JValue (title)); }
 		public bool HasSubMenu => (bool) Call ("hasSubMenu", "()Z");
 		public ISubMenu SubMenu => Call<ISubMenu> ("getSubMenu", "()Landroid/view/SubMenu;");
+		public IMenuItem SetActionView (View view) { return Call<IMenuItem> ("setActionView", "(Landroid/view/View;)Landroid/view/MenuItem;", new JValue (view)); }
+		public bool ExpandActionView () { return (bool) Call ("expandActionView", "()Z"); }
+		public bool CollapseActionView () { return (bool) Call ("collapseActionView", "()Z"); }
 	}
 
 	[Register ("android/view/SubMenu", "", "Android.Views.ISubMenuInvoker")]

@@ -106,8 +106,310 @@ namespace StandIn.JavaSide
 			return view ["mActionMenuPresenter"] is JObj p ? Vm.Call (p, name, "()Z") : (object) false;
 		}
 
+		const string TB = "android/support/v7/widget/Toolbar";
+		const string TWW = IW + "ToolbarWidgetWrapper";
+		const string CS = "Ljava/lang/CharSequence;";
+		const string DR = "Landroid/graphics/drawable/Drawable;";
+		const string MB = "L" + Menus.Menu + "MenuBuilder;";
+		const string Item = "L" + Menus.Menu + "MenuItemImpl;";
+		const int UseLogo = 1, ShowHome = 2, HomeAsUp = 4, ShowTitle = 8, ShowCustom = 16;
+		const int ModeStandard = 0, ModeList = 1, ModeTabs = 2, HomeId = 0x0102002c;
+
+		static JObj Drawable (JObj context, int res)
+		{
+			if (res == 0)
+				return null;
+			var d = Vm.New ("android/graphics/drawable/Drawable");
+			d ["resource"] = res;
+			return d;
+		}
+
 		static void Toolbars ()
 		{
+			// The toolbar: title, icons and its menu view; an item's action view expands into it.
+			Vm.Define (TB, "android/view/ViewGroup")
+				.Prop ("title", CS).Prop ("subtitle", CS).Prop ("logo", DR).Prop ("navigationIcon", DR).Prop ("navigationContentDescription", CS)
+				.Prop ("collapsible", "Z")
+				.M ("setNavigationOnClickListener", "(Landroid/view/View$OnClickListener;)V", (o, a) => o ["navigationListener"] = a [0])
+				.M ("performNavigationClick", "()V", (o, a) => o ["navigationListener"] is JObj l ? Vm.Call (l, "onClick", "(Landroid/view/View;)V", o) : null)
+				.M ("getMenu", "()Landroid/view/Menu;", (o, a) => {
+					if (o ["menuView"] == null) {
+						var view = Vm.New ("android/support/v7/widget/ActionMenuView", "(Landroid/content/Context;)V", o ["context"]);
+						Vm.Call (view, "setOverflowReserved", "(Z)V", true);
+						o ["menuView"] = view;
+						var menu = (JObj) Vm.Call (view, "getMenu", "()Landroid/view/Menu;");
+						var expanded = Vm.New (Vm.FindClass (TB + "$ExpandedActionViewMenuPresenter"));
+						expanded ["toolbar"] = o;
+						o ["expandedPresenter"] = expanded;
+						Vm.Call (menu, "addMenuPresenter", "(L" + Menus.Menu + "MenuPresenter;)V", expanded);
+					}
+					return Vm.Call ((JObj) o ["menuView"], "getMenu", "()Landroid/view/Menu;");
+				})
+				.M ("canShowOverflowMenu", "()Z", (o, a) => o.Get<int> ("visibility") == Visible && o ["menuView"] is JObj v && (bool) Vm.Call (v, "isOverflowReserved", "()Z"))
+				.M ("showOverflowMenu", "()Z", (o, a) => MenuView (o, "showOverflowMenu"))
+				.M ("hideOverflowMenu", "()Z", (o, a) => MenuView (o, "hideOverflowMenu"))
+				.M ("isOverflowMenuShowing", "()Z", (o, a) => MenuView (o, "isOverflowMenuShowing"))
+				.M ("isOverflowMenuShowPending", "()Z", (o, a) => MenuView (o, "isOverflowMenuShowPending"))
+				.M ("dismissPopupMenus", "()V", (o, a) => o ["menuView"] is JObj v ? Vm.Call (v, "dismissPopupMenus", "()V") : null)
+				.M ("hasExpandedActionView", "()Z", (o, a) => o ["expandedPresenter"] is JObj p && p ["item"] != null)
+				.M ("collapseActionView", "()V", (o, a) => o ["expandedPresenter"] is JObj p && p ["item"] is JObj item ? Vm.Call (item, "collapseActionView", "()Z") : null)
+				.M ("isTitleTruncated", "()Z", (o, a) => Vm.Text (o ["title"]) is string t && o.Get<int> ("measuredWidth") > 0 && t.Length * GlyphWidth > o.Get<int> ("measuredWidth"))
+				// The saved state keeps the expanded item and whether the overflow menu was open.
+				.M ("onSaveInstanceState", "()Landroid/os/Parcelable;", (o, a) => {
+					var state = Vm.New (Vm.FindClass (TB + "$SavedState"));
+					state ["expandedMenuItemId"] = o ["expandedPresenter"] is JObj p && p ["item"] is JObj item ? item ["itemId"] : 0;
+					state ["isOverflowOpen"] = Vm.Call (o, "isOverflowMenuShowing", "()Z");
+					return state;
+				})
+				.M ("onRestoreInstanceState", "(Landroid/os/Parcelable;)V", (o, a) => {
+					var state = (JObj) a [0];
+					var menu = o ["menuView"] is JObj v ? (JObj) Vm.Call (v, "peekMenu", "()" + MB) : null;
+					if (menu != null && state.Get<int> ("expandedMenuItemId") != 0 && Vm.Call (menu, "findItem", "(I)Landroid/view/MenuItem;", state ["expandedMenuItemId"]) is JObj item)
+						Vm.Call (item, "expandActionView", "()Z");
+					if (state.Get<bool> ("isOverflowOpen"))
+						Framework.Post (() => Vm.Call (o, "showOverflowMenu", "()Z"));
+					return null;
+				});
+			Vm.Define (TB + "$SavedState");
+			Vm.Define (TB + "$ExpandedActionViewMenuPresenter").Implements (Menus.Menu + "MenuPresenter")
+				.M ("initForMenu", "(Landroid/content/Context;" + MB + ")V", (o, a) => null)
+				.M ("flagActionItems", "()Z", (o, a) => false)
+				.M ("onCloseMenu", "(" + MB + "Z)V", (o, a) => null)
+				.M ("onSubMenuSelected", "(L" + Menus.Menu + "SubMenuBuilder;)Z", (o, a) => false)
+				.M ("expandItemActionView", "(" + MB + Item + ")Z", (o, a) => {
+					var toolbar = (JObj) o ["toolbar"];
+					var view = (JObj) Vm.Call ((JObj) a [1], "getActionView", "()Landroid/view/View;");
+					o ["item"] = a [1];
+					Vm.Call (toolbar, "addView", "(Landroid/view/View;)V", view);
+					if (view.Class.IsAssignableTo (Vm.FindClass ("android/support/v7/view/CollapsibleActionView")))
+						Vm.Call (view, "onActionViewExpanded", "()V");
+					return true;
+				})
+				.M ("collapseItemActionView", "(" + MB + Item + ")Z", (o, a) => {
+					var view = (JObj) Vm.Call ((JObj) a [1], "getActionView", "()Landroid/view/View;");
+					if (view.Class.IsAssignableTo (Vm.FindClass ("android/support/v7/view/CollapsibleActionView")))
+						Vm.Call (view, "onActionViewCollapsed", "()V");
+					Vm.Call ((JObj) o ["toolbar"], "removeView", "(Landroid/view/View;)V", view);
+					o ["item"] = null;
+					return true;
+				});
+
+			Vm.Define (IW + "AdapterViewCompat", "android/view/ViewGroup");
+			// The dropdown: it tells its listener when the selection changes.
+			Vm.Define (IW + "SpinnerCompat", IW + "AdapterViewCompat")
+				.Ctor ("(Landroid/content/Context;)V", (o, a) => { o ["context"] = a [0]; o ["selected"] = -1; })
+				.M ("setAdapter", "(Landroid/widget/SpinnerAdapter;)V", (o, a) => o ["adapter"] = a [0])
+				.M ("getCount", "()I", (o, a) => o ["adapter"] is JObj ad ? Vm.Call (ad, "getCount", "()I") : 0)
+				.M ("setOnItemSelectedListener", "(L" + IW + "AdapterViewCompat$OnItemSelectedListener;)V", (o, a) => o ["listener"] = a [0])
+				.M ("getSelectedItemPosition", "()I", (o, a) => o ["selected"])
+				.M ("setSelection", "(I)V", (o, a) => {
+					if ((int) a [0] == o.Get<int> ("selected"))
+						return null;
+					o ["selected"] = a [0];
+					return o ["listener"] is JObj l ? Vm.Call (l, "onItemSelected", "(L" + IW + "AdapterViewCompat;Landroid/view/View;IJ)V", o, null, a [0], (long) (int) a [0]) : null;
+				});
+			Vm.Define (IW + "ScrollingTabContainerView", "android/view/ViewGroup")
+				.Ctor ("(Landroid/content/Context;)V", (o, a) => o ["context"] = a [0])
+				.Prop ("allowCollapse", "Z");
+
+			const string Ctor = "(L" + TB + ";Z)V";
+			Vm.Define (TWW).Implements (IW + "DecorToolbar")
+				.Ctor (Ctor, (o, a) => Wrap (o, (JObj) a [0]))
+				.Ctor ("(L" + TB + ";ZII)V", (o, a) => {
+					Wrap (o, (JObj) a [0]);
+					Vm.Call (o, "setDefaultNavigationContentDescription", "(I)V", a [2]);
+				})
+				.M ("getViewGroup", "()Landroid/view/ViewGroup;", (o, a) => o ["toolbar"])
+				.M ("getContext", "()Landroid/content/Context;", (o, a) => Vm.Call (T (o), "getContext", "()Landroid/content/Context;"))
+				.M ("getTitle", "()" + CS, (o, a) => Vm.Call (T (o), "getTitle", "()" + CS))
+				.M ("setTitle", "(" + CS + ")V", (o, a) => { o ["titleSet"] = true; return SetTitle (o, a [0]); })
+				.M ("setWindowTitle", "(" + CS + ")V", (o, a) => o.Get<bool> ("titleSet") ? null : SetTitle (o, a [0]))
+				.M ("getSubtitle", "()" + CS, (o, a) => Vm.Call (T (o), "getSubtitle", "()" + CS))
+				.M ("setSubtitle", "(" + CS + ")V", (o, a) => {
+					o ["subtitle"] = a [0];
+					return (o.Get<int> ("options") & ShowTitle) != 0 ? Vm.Call (T (o), "setSubtitle", "(" + CS + ")V", a [0]) : null;
+				})
+				.M ("isTitleTruncated", "()Z", (o, a) => Vm.Call (T (o), "isTitleTruncated", "()Z"))
+				.M ("setIcon", "(" + DR + ")V", (o, a) => { o ["icon"] = a [0]; return Logo (o); })
+				.M ("setIcon", "(I)V", (o, a) => Vm.Call (o, "setIcon", "(" + DR + ")V", Drawable (T (o), (int) a [0])))
+				.M ("setLogo", "(" + DR + ")V", (o, a) => { o ["logo"] = a [0]; return Logo (o); })
+				.M ("setLogo", "(I)V", (o, a) => Vm.Call (o, "setLogo", "(" + DR + ")V", Drawable (T (o), (int) a [0])))
+				.M ("hasIcon", "()Z", (o, a) => o ["icon"] != null)
+				.M ("hasLogo", "()Z", (o, a) => o ["logo"] != null)
+				.M ("setNavigationIcon", "(" + DR + ")V", (o, a) => { o ["navIcon"] = a [0]; return NavIcon (o); })
+				.M ("setNavigationIcon", "(I)V", (o, a) => Vm.Call (o, "setNavigationIcon", "(" + DR + ")V", Drawable (T (o), (int) a [0])))
+				.M ("setDefaultNavigationIcon", "(" + DR + ")V", (o, a) => { o ["defaultNavIcon"] = a [0]; return NavIcon (o); })
+				.M ("setNavigationContentDescription", "(" + CS + ")V", (o, a) => { o ["navDescription"] = a [0]; return NavDescription (o); })
+				.M ("setNavigationContentDescription", "(I)V", (o, a) => Vm.Call (o, "setNavigationContentDescription", "(" + CS + ")V",
+					(int) a [0] == 0 ? null : Vm.Call (Vm.Call (T (o), "getContext", "()Landroid/content/Context;") as JObj, "getString", "(I)Ljava/lang/String;", a [0])))
+				.M ("setDefaultNavigationContentDescription", "(I)V", (o, a) => { o ["defaultNavDescription"] = a [0]; return NavDescription (o); })
+				.M ("setHomeButtonEnabled", "(Z)V", (o, a) => null)
+				.M ("getDisplayOptions", "()I", (o, a) => o ["options"])
+				// Each changed option updates what the toolbar shows.
+				.M ("setDisplayOptions", "(I)V", (o, a) => {
+					int changed = o.Get<int> ("options") ^ (int) a [0];
+					o ["options"] = a [0];
+					if ((changed & HomeAsUp) != 0) {
+						NavIcon (o);
+						NavDescription (o);
+					}
+					if ((changed & (ShowHome | UseLogo)) != 0)
+						Logo (o);
+					if ((changed & ShowTitle) != 0) {
+						bool show = ((int) a [0] & ShowTitle) != 0;
+						Vm.Call (T (o), "setTitle", "(" + CS + ")V", show ? o ["title"] : null);
+						Vm.Call (T (o), "setSubtitle", "(" + CS + ")V", show ? o ["subtitle"] : null);
+					}
+					if ((changed & ShowCustom) != 0 && o ["customView"] is JObj custom)
+						Vm.Call (T (o), ((int) a [0] & ShowCustom) != 0 ? "addView" : "removeView", "(Landroid/view/View;)V", custom);
+					return null;
+				})
+				.M ("getCustomView", "()Landroid/view/View;", (o, a) => o ["customView"])
+				.M ("setCustomView", "(Landroid/view/View;)V", (o, a) => {
+					bool shown = (o.Get<int> ("options") & ShowCustom) != 0;
+					if (o ["customView"] is JObj old && shown)
+						Vm.Call (T (o), "removeView", "(Landroid/view/View;)V", old);
+					o ["customView"] = a [0];
+					return a [0] != null && shown ? Vm.Call (T (o), "addView", "(Landroid/view/View;)V", a [0]) : null;
+				})
+				.M ("getNavigationMode", "()I", (o, a) => o ["mode"])
+				.M ("setNavigationMode", "(I)V", (o, a) => {
+					int old = o.Get<int> ("mode"), mode = (int) a [0];
+					if (old == mode)
+						return null;
+					var shown = old == ModeList ? o ["spinner"] : old == ModeTabs ? o ["tabs"] : null;
+					if (shown is JObj v && v ["parent"] == o ["toolbar"])
+						Vm.Call (T (o), "removeView", "(Landroid/view/View;)V", v);
+					o ["mode"] = mode;
+					if (mode == ModeList)
+						Vm.Call (T (o), "addView", "(Landroid/view/View;I)V", Spinner (o), 0);
+					else if (mode == ModeTabs && o ["tabs"] is JObj tabs)
+						Vm.Call (T (o), "addView", "(Landroid/view/View;I)V", tabs, 0);
+					else if (mode != ModeStandard && mode != ModeTabs)
+						throw new JavaException ("java/lang/IllegalArgumentException", "Invalid navigation mode " + mode);
+					return null;
+				})
+				.M ("setDropdownParams", "(Landroid/widget/SpinnerAdapter;L" + IW + "AdapterViewCompat$OnItemSelectedListener;)V", (o, a) => {
+					var spinner = Spinner (o);
+					Vm.Call (spinner, "setAdapter", "(Landroid/widget/SpinnerAdapter;)V", a [0]);
+					return Vm.Call (spinner, "setOnItemSelectedListener", "(L" + IW + "AdapterViewCompat$OnItemSelectedListener;)V", a [1]);
+				})
+				.M ("setDropdownSelectedPosition", "(I)V", (o, a) => o ["spinner"] is JObj s ? Vm.Call (s, "setSelection", "(I)V", a [0])
+					: throw new JavaException ("java/lang/IllegalStateException", "No dropdown adapter to select a position in"))
+				.M ("getDropdownSelectedPosition", "()I", (o, a) => o ["spinner"] is JObj s ? Vm.Call (s, "getSelectedItemPosition", "()I") : 0)
+				.M ("getDropdownItemCount", "()I", (o, a) => o ["spinner"] is JObj s ? Vm.Call (s, "getCount", "()I") : 0)
+				.M ("setEmbeddedTabView", "(L" + IW + "ScrollingTabContainerView;)V", (o, a) => {
+					if (o ["tabs"] is JObj old && old ["parent"] == o ["toolbar"])
+						Vm.Call (T (o), "removeView", "(Landroid/view/View;)V", old);
+					o ["tabs"] = a [0];
+					if (a [0] is JObj tabs) {
+						Vm.Call (tabs, "setAllowCollapse", "(Z)V", true);
+						if (o.Get<int> ("mode") == ModeTabs)
+							Vm.Call (T (o), "addView", "(Landroid/view/View;I)V", tabs, 0);
+					}
+					return null;
+				})
+				.M ("hasEmbeddedTabs", "()Z", (o, a) => o ["tabs"] != null)
+				.M ("setCollapsible", "(Z)V", (o, a) => Vm.Call (T (o), "setCollapsible", "(Z)V", a [0]))
+				.M ("initProgress", "()V", (o, a) => null)
+				.M ("initIndeterminateProgress", "()V", (o, a) => null)
+				.M ("canSplit", "()Z", (o, a) => false)
+				.M ("isSplit", "()Z", (o, a) => false)
+				.M ("setSplitToolbar", "(Z)V", (o, a) => (bool) a [0] ? throw new JavaException ("java/lang/UnsupportedOperationException", "A toolbar cannot be split") : (object) null)
+				.M ("setSplitView", "(Landroid/view/ViewGroup;)V", (o, a) => null)
+				.M ("setSplitWhenNarrow", "(Z)V", (o, a) => null)
+				.M ("canShowOverflowMenu", "()Z", (o, a) => Vm.Call (T (o), "canShowOverflowMenu", "()Z"))
+				.M ("isOverflowMenuShowing", "()Z", (o, a) => Vm.Call (T (o), "isOverflowMenuShowing", "()Z"))
+				.M ("isOverflowMenuShowPending", "()Z", (o, a) => Vm.Call (T (o), "isOverflowMenuShowPending", "()Z"))
+				.M ("showOverflowMenu", "()Z", (o, a) => Vm.Call (T (o), "showOverflowMenu", "()Z"))
+				.M ("hideOverflowMenu", "()Z", (o, a) => Vm.Call (T (o), "hideOverflowMenu", "()Z"))
+				.M ("dismissPopupMenus", "()V", (o, a) => Vm.Call (T (o), "dismissPopupMenus", "()V"))
+				.M ("setMenuPrepared", "()V", (o, a) => o ["menuPrepared"] = true)
+				.M ("hasExpandedActionView", "()Z", (o, a) => Vm.Call (T (o), "hasExpandedActionView", "()Z"))
+				.M ("collapseActionView", "()V", (o, a) => Vm.Call (T (o), "collapseActionView", "()V"))
+				.M ("saveHierarchyState", "(Landroid/util/SparseArray;)V", (o, a) => Vm.Call (T (o), "saveHierarchyState", "(Landroid/util/SparseArray;)V", a [0]))
+				.M ("restoreHierarchyState", "(Landroid/util/SparseArray;)V", (o, a) => Vm.Call (T (o), "restoreHierarchyState", "(Landroid/util/SparseArray;)V", a [0]))
+				.M ("setWindowCallback", "(Landroid/support/v7/internal/app/WindowCallback;)V", (o, a) => o ["windowCallback"] = a [0])
+				.M ("animateToVisibility", "(I)V", (o, a) => {
+					var anim = (JObj) Vm.CallStatic (Vm.FindClass ("android/support/v4/view/ViewCompat"), "animate(Landroid/view/View;)" + VPAC, new object [] { T (o) });
+					Vm.Call (anim, "alpha", "(F)" + VPAC, (int) a [0] == Gone ? 0f : 1f);
+					var listener = Vm.New (Vm.FindClass (TWW + "$VisibilityListener"));
+					listener ["toolbar"] = T (o);
+					listener ["visibility"] = a [0];
+					Vm.Call (anim, "setListener", "(Landroid/support/v4/view/ViewPropertyAnimatorListener;)" + VPAC, listener);
+					return Vm.Call (anim, "start", "()V");
+				});
+			Vm.Define (TWW + "$VisibilityListener").Implements ("android/support/v4/view/ViewPropertyAnimatorListener")
+				.M ("onAnimationStart", "(Landroid/view/View;)V", (o, a) => o.Get<int> ("visibility") == Gone ? null : Vm.Call ((JObj) o ["toolbar"], "setVisibility", "(I)V", Visible))
+				.M ("onAnimationEnd", "(Landroid/view/View;)V", (o, a) => o.Get<bool> ("canceled") || o.Get<int> ("visibility") != Gone ? null : Vm.Call ((JObj) o ["toolbar"], "setVisibility", "(I)V", Gone))
+				.M ("onAnimationCancel", "(Landroid/view/View;)V", (o, a) => o ["canceled"] = true);
+			// The home button stands for the home item, which goes to the window callback once the menu is prepared.
+			Vm.Define (TWW + "$HomeClick").Implements ("android/view/View$OnClickListener")
+				.M ("onClick", "(Landroid/view/View;)V", (o, a) => {
+					var wrapper = (JObj) o ["wrapper"];
+					return wrapper ["windowCallback"] is JObj cb && wrapper.Get<bool> ("menuPrepared")
+						? Vm.Call (cb, "onMenuItemSelected", "(ILandroid/view/MenuItem;)Z", 0, o ["item"]) : null;
+				});
+		}
+
+		const int GlyphWidth = 10;
+
+		static JObj T (JObj wrapper) { return (JObj) wrapper ["toolbar"]; }
+
+		static object MenuView (JObj toolbar, string name)
+		{
+			return toolbar ["menuView"] is JObj v ? Vm.Call (v, name, "()Z") : (object) false;
+		}
+
+		static void Wrap (JObj wrapper, JObj toolbar)
+		{
+			wrapper ["toolbar"] = toolbar;
+			wrapper ["title"] = Vm.Call (toolbar, "getTitle", "()" + CS);
+			wrapper ["subtitle"] = Vm.Call (toolbar, "getSubtitle", "()" + CS);
+			wrapper ["titleSet"] = wrapper ["title"] != null;
+			wrapper ["navIcon"] = Vm.Call (toolbar, "getNavigationIcon", "()" + DR);
+			wrapper ["options"] = ShowTitle | ShowHome | UseLogo | (wrapper ["navIcon"] != null ? HomeAsUp : 0);
+			wrapper ["mode"] = ModeStandard;
+			var click = Vm.New (Vm.FindClass (TWW + "$HomeClick"));
+			click ["wrapper"] = wrapper;
+			var home = Vm.New (Menus.Menu + "MenuBuilder", "(Landroid/content/Context;)V", toolbar ["context"]);
+			click ["item"] = Vm.Call (home, "add", "(III" + CS + ")Landroid/view/MenuItem;", 0, HomeId, 0, wrapper ["title"]);
+			Vm.Call (toolbar, "setNavigationOnClickListener", "(Landroid/view/View$OnClickListener;)V", click);
+		}
+
+		static object SetTitle (JObj wrapper, object title)
+		{
+			wrapper ["title"] = title;
+			return (wrapper.Get<int> ("options") & ShowTitle) != 0 ? Vm.Call (T (wrapper), "setTitle", "(" + CS + ")V", title) : null;
+		}
+
+		static object Logo (JObj wrapper)
+		{
+			int options = wrapper.Get<int> ("options");
+			var logo = (options & ShowHome) == 0 ? null : (options & UseLogo) != 0 && wrapper ["logo"] != null ? wrapper ["logo"] : wrapper ["icon"];
+			return Vm.Call (T (wrapper), "setLogo", "(" + DR + ")V", logo);
+		}
+
+		static object NavIcon (JObj wrapper)
+		{
+			var icon = (wrapper.Get<int> ("options") & HomeAsUp) == 0 ? null : wrapper ["navIcon"] ?? wrapper ["defaultNavIcon"];
+			return Vm.Call (T (wrapper), "setNavigationIcon", "(" + DR + ")V", icon);
+		}
+
+		static object NavDescription (JObj wrapper)
+		{
+			if ((wrapper.Get<int> ("options") & HomeAsUp) == 0)
+				return null;
+			var text = wrapper ["navDescription"] ?? (wrapper.Get<int> ("defaultNavDescription") != 0
+				? Vm.Call ((JObj) Vm.Call (T (wrapper), "getContext", "()Landroid/content/Context;"), "getString", "(I)Ljava/lang/String;", wrapper ["defaultNavDescription"]) : null);
+			return Vm.Call (T (wrapper), "setNavigationContentDescription", "(" + CS + ")V", text);
+		}
+
+		static JObj Spinner (JObj wrapper)
+		{
+			if (wrapper ["spinner"] == null)
+				wrapper ["spinner"] = Vm.New (IW + "SpinnerCompat", "(Landroid/content/Context;)V", T (wrapper) ["context"]);
+			return (JObj) wrapper ["spinner"];
 		}
 	}
 }

@@ -68,6 +68,8 @@ namespace StandIn.JavaSide
 					return null;
 				})
 				.M ("close", "()V", (o, a) => Vm.Call (o, "close", "(Z)V", true))
+				.M ("expandItemActionView", "(L" + Menu + "MenuItemImpl;)Z", (o, a) => ItemActionView (o, (JObj) a [0], "expandItemActionView", true))
+				.M ("collapseItemActionView", "(L" + Menu + "MenuItemImpl;)Z", (o, a) => ItemActionView (o, (JObj) a [0], "collapseItemActionView", false))
 				.M ("getVisibleItems", "()Ljava/util/ArrayList;", (o, a) => Items (o).Where (i => i.Get<bool> ("visible")).ToList ())
 				.M ("flagActionItems", "()V", (o, a) => {
 					foreach (var p in o.Get<List<JObj>> ("presenters").ToList ())
@@ -114,6 +116,14 @@ namespace StandIn.JavaSide
 				.M ("isVisible", "()Z", (o, a) => o ["visible"])
 				.M ("setVisible", "(Z)Landroid/view/MenuItem;", (o, a) => { o ["visible"] = a [0]; return o; })
 				.M ("setOnMenuItemClickListener", "(Landroid/view/MenuItem$OnMenuItemClickListener;)Landroid/view/MenuItem;", (o, a) => { o ["clickListener"] = a [0]; return o; })
+				.M ("setActionView", "(Landroid/view/View;)Landroid/view/MenuItem;", (o, a) => { o ["actionView"] = a [0]; return o; })
+				.M ("getActionView", "()Landroid/view/View;", (o, a) => o ["actionView"])
+				.M ("isActionViewExpanded", "()Z", (o, a) => o.Get<bool> ("expanded"))
+				// An item's action view expands and collapses through the presenters of its menu.
+				.M ("expandActionView", "()Z", (o, a) => o ["actionView"] != null && !o.Get<bool> ("expanded")
+					&& (bool) Vm.Call ((JObj) o ["menu"], "expandItemActionView", "(L" + Menus.Menu + "MenuItemImpl;)Z", o))
+				.M ("collapseActionView", "()Z", (o, a) => o.Get<bool> ("expanded")
+					&& (bool) Vm.Call ((JObj) o ["menu"], "collapseItemActionView", "(L" + Menus.Menu + "MenuItemImpl;)Z", o))
 				// Invoking an item asks its own click listener first, then the root menu's callback.
 				.M ("invoke", "()Z", (o, a) => {
 					if (o ["clickListener"] is JObj l && (bool) Vm.Call (l, "onMenuItemClick", "(Landroid/view/MenuItem;)Z", o))
@@ -180,11 +190,25 @@ namespace StandIn.JavaSide
 				.M ("addItemView", "(Landroid/view/View;I)V", (o, a) => Vm.Call ((JObj) o ["mMenuView"], "addView", "(Landroid/view/View;I)V", a [0], a [1]))
 				.M ("filterLeftoverView", "(Landroid/view/ViewGroup;I)Z", (o, a) => { Vm.Call ((JObj) a [0], "removeViewAt", "(I)V", a [1]); return true; })
 				.M ("flagActionItems", "()Z", (o, a) => false)
+				.M ("expandItemActionView", "(" + MB + "L" + Menu + "MenuItemImpl;)Z", (o, a) => false)
+				.M ("collapseItemActionView", "(" + MB + "L" + Menu + "MenuItemImpl;)Z", (o, a) => false)
 				.M ("onCloseMenu", "(" + MB + "Z)V", (o, a) => o ["callback"] is JObj cb ? Vm.Call (cb, "onCloseMenu", "(" + MB + "Z)V", a [0], a [1]) : null)
 				.M ("onSubMenuSelected", "(L" + Menu + "SubMenuBuilder;)Z",
 					(o, a) => o ["callback"] is JObj cb && (bool) Vm.Call (cb, "onOpenSubMenu", "(" + MB + ")Z", a [0]));
 			Vm.DefineInterface (Menu + "MenuPresenter");
 			Vm.DefineInterface (Menu + "MenuView$ItemView");
+		}
+
+		static bool ItemActionView (JObj menu, JObj item, string name, bool expanded)
+		{
+			var root = (JObj) Vm.Call (menu, "getRootMenu", "()L" + Menu + "MenuBuilder;");
+			foreach (var p in root.Get<List<JObj>> ("presenters").ToList ()) {
+				if ((bool) Vm.Call (p, name, "(" + MB + "L" + Menu + "MenuItemImpl;)Z", root, item)) {
+					item ["expanded"] = expanded;
+					return true;
+				}
+			}
+			return false;
 		}
 
 		static JObj Inflater (JObj context)

@@ -35,6 +35,8 @@ namespace StandIn.JavaSide
 					(o, a) => Vm.Call ((JObj) o ["menu"], "performItemAction", "(Landroid/view/MenuItem;I)Z", Menus.Items ((JObj) o ["menu"]) [(int) a [2]], 0))
 				.M ("initForMenu", "(Landroid/content/Context;" + MB + ")V", (o, a) => null)
 				.M ("flagActionItems", "()Z", (o, a) => false)
+				.M ("expandItemActionView", "(" + MB + "L" + Menus.Menu + "MenuItemImpl;)Z", (o, a) => false)
+				.M ("collapseItemActionView", "(" + MB + "L" + Menus.Menu + "MenuItemImpl;)Z", (o, a) => false)
 				.M ("onSubMenuSelected", "(L" + Menus.Menu + "SubMenuBuilder;)Z", (o, a) => {
 					var sub = Vm.New (Helper, "(Landroid/content/Context;" + MB + "Landroid/view/View;)V", o ["context"], a [0], o ["anchor"]);
 					sub ["callback"] = o ["callback"];

@@ -47,7 +47,31 @@ namespace Android.Support.V7.Internal.App {
 			{
 			}
 
+#pragma warning disable 0169
+			static Delegate GetGetSubtitleHandler ()
+			{
+				if (cb_getSubtitle == null)
+					cb_getSubtitle = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetSubtitle);
+				return cb_getSubtitle;
+			}
+
+			static IntPtr n_GetSubtitle (IntPtr jnienv, IntPtr native__this)
+			{
+				WindowDecorActionBar.ActionModeImpl __this = global::Java.Lang.Object.GetObject<Android.Support.V7.Internal.App.WindowDecorActionBar.ActionModeImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return CharSequence.ToLocalJniHandle (__this.SubtitleFormatted);
+			}
+
+			static Delegate GetSetSubtitle_Ljava_lang_CharSequence_Handler ()
+			{
+				if (cb_setSubtitle_Ljava_lang_CharSequence_ == null)
+					cb_setSubtitle_Ljava_lang_CharSequence_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetSubtitle_Ljava_lang_CharSequence_);
+				return cb_setSubtitle_Ljava_lang_CharSequence_;
+			}
+#pragma warning restore 0169
+
 			static Delegate cb_dispatchOnCreate;
+			static Delegate cb_getSubtitle;
+			static Delegate cb_setSubtitle_Ljava_lang_CharSequence_;
 			static Delegate cb_finish;
 			static Delegate cb_getTitle;
 			static Delegate cb_invalidate;
