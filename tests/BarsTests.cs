@@ -209,5 +209,90 @@ namespace Tests
 			SupportV4.RunAllAnimations ();
 			Assert.Equal (8, tb ["visibility"]);
 		}
+	
+		class Visibility : Java.Lang.Object, ActionBarOverlayLayout.IActionBarVisibilityCallback
+		{
+			public readonly List<string> Heard = new List<string> ();
+			public void EnableContentAnimations (bool enabled) { Heard.Add ("animations " + enabled); }
+			public void HideForSystem () { Heard.Add ("hide"); }
+			public void ShowForSystem () { Heard.Add ("show"); }
+			public void OnContentScrollStarted () { Heard.Add ("started"); }
+			public void OnContentScrollStopped () { Heard.Add ("stopped"); }
+			public void OnWindowVisibilityChanged (int visibility) { Heard.Add ("window " + visibility); }
+		}
+
+		[Fact]
+		public void OverlayLayoutHidesTheBarOnScrollAndTellsItsCallback ()
+		{
+			var context = new Context ();
+			var layout = new ActionBarOverlayLayout (context);
+			var toolbar = new Toolbar (context);
+			Vm.Call (Vm.Obj (layout.Handle), "addView", "(Landroid/view/View;)V", Vm.Obj (toolbar.Handle));
+			var callback = new Visibility ();
+			layout.SetActionBarVisibilityCallback (callback);
+			layout.SetOverlayMode (true);
+			Assert.True (layout.IsInOverlayMode);
+
+			layout.OnWindowSystemUiVisibilityChanged (4 | 0x100);
+			layout.OnWindowSystemUiVisibilityChanged (0);
+			Assert.Equal (new [] { "window 0", "animations False", "hide", "animations True", "show" }, callback.Heard);
+
+			var content = new View (context);
+			callback.Heard.Clear ();
+			Assert.False (layout.OnStartNestedScroll (content, content, 2));
+			layout.HideOnContentScrollEnabled = true;
+			Assert.True (layout.OnStartNestedScroll (content, content, 2));
+			Assert.False (layout.OnStartNestedScroll (content, content, 1));
+			layout.OnNestedScrollAccepted (content, content, 2);
+			layout.OnNestedScroll (content, 0, 40, 0, 0);
+			Assert.Equal (40, layout.ActionBarHideOffset);
+			layout.OnNestedScroll (content, 0, 100, 0, 0);
+			Assert.Equal (56, layout.ActionBarHideOffset);
+			layout.OnNestedScroll (content, 0, -120, 0, 0);
+			Assert.Equal (20, layout.ActionBarHideOffset);
+			layout.OnStopNestedScroll (content);
+			Framework.RunLooper ();
+			Assert.Equal (0, layout.ActionBarHideOffset);
+			Assert.False (layout.OnNestedFling (content, 0, 900, false));
+			Assert.True (layout.OnNestedFling (content, 0, 900, true));
+			layout.OnStopNestedScroll (content);
+			Framework.RunLooper ();
+			Assert.Equal (56, layout.ActionBarHideOffset);
+			Assert.Equal (new [] { "started", "stopped", "stopped" }, callback.Heard);
+			layout.HideOnContentScrollEnabled = false;
+			Assert.Equal (0, layout.ActionBarHideOffset);
+
+			layout.SetWindowTitle ("Notes");
+			Assert.Equal ("Notes", layout.Title);
+			Assert.False (layout.HasIcon);
+			layout.SetIcon (new Drawable ());
+			layout.SetLogo (0x7f020002);
+			Assert.True (layout.HasIcon && layout.HasLogo);
+			var window = new Window ();
+			layout.SetWindowCallback (window);
+			layout.SetMenuPrepared ();
+			Vm.Call (Vm.Obj (toolbar.Handle), "performNavigationClick", "()V");
+			Assert.Single (window.Items);
+
+			var menu = Vm.Call (Vm.Obj (toolbar.Handle), "getMenu", "()Landroid/view/Menu;");
+			Vm.Call ((JObj) menu, "add", "(IIILjava/lang/CharSequence;)Landroid/view/MenuItem;", 0, 1, 0, Vm.NewString ("more"));
+			Assert.True (layout.ShowOverflowMenu ());
+			Framework.RunLooper ();
+			Vm.Call (Vm.Obj (toolbar.Handle), "setId", "(I)V", 0x7f0b0002);
+			var state = new Android.Util.SparseArray ();
+			layout.SaveToolbarHierarchyState (state);
+			layout.DismissPopups ();
+			Assert.False (layout.IsOverflowMenuShowing);
+			layout.RestoreToolbarHierarchyState (state);
+			Framework.RunLooper ();
+			Framework.RunLooper ();
+			Assert.True (layout.IsOverflowMenuShowing);
+			layout.SetOverlayMode (false);
+			layout.InitFeature (109);
+			Assert.True (layout.IsInOverlayMode);
+
+			var lp = new ActionBarOverlayLayout.LayoutParams (new ViewGroup.MarginLayoutParams (100, 50));
+			Assert.Equal (100, Vm.Obj (lp.Handle) ["width"]);
+		}
 	}
 }

@@ -92,6 +92,143 @@ namespace StandIn.JavaSide
 				.M ("onAnimationCancel", "(Landroid/view/View;)V", (o, a) => o ["canceled"] = true);
 
 			Toolbars ();
+			Overlay ();
+		}
+
+		const string ABOL = IW + "ActionBarOverlayLayout";
+		const string VisCb = "L" + ABOL + "$ActionBarVisibilityCallback;";
+		/// <summary>The theme's action bar size, in pixels.</summary>
+		const int ActionBarSize = 56;
+		const int FullScreen = 4, LayoutStable = 0x100, VerticalAxis = 2;
+
+		static object Callback (JObj layout, string name, string sig, params object [] args)
+		{
+			return layout ["callback"] is JObj cb ? Vm.Call (cb, name, sig, args) : null;
+		}
+
+		/// <summary>The decor toolbar is the wrapper of the first Toolbar among the layout's children.</summary>
+		static JObj Decor (JObj layout)
+		{
+			if (layout ["decor"] == null) {
+				var toolbar = Framework.Children (layout).Find (c => c.Class.IsAssignableTo (Vm.FindClass (TB)));
+				if (toolbar == null)
+					throw new JavaException ("java/lang/IllegalStateException", "The layout holds no toolbar");
+				layout ["decor"] = Vm.New (TWW, "(L" + TB + ";Z)V", toolbar, true);
+			}
+			return (JObj) layout ["decor"];
+		}
+
+		static object ToDecor (JObj layout, string name, string sig, params object [] args)
+		{
+			return Vm.Call (Decor (layout), name, sig, args);
+		}
+
+		static object SetHideOffset (JObj layout, int offset)
+		{
+			layout ["hideOffset"] = System.Math.Max (0, System.Math.Min (offset, ActionBarSize));
+			return null;
+		}
+
+		static void Overlay ()
+		{
+			Vm.Define (ABOL + "$LayoutParams", "android/view/ViewGroup$MarginLayoutParams")
+				.Ctor ("(II)V", (o, a) => { o ["width"] = a [0]; o ["height"] = a [1]; })
+				.Ctor ("(Landroid/view/ViewGroup$LayoutParams;)V", (o, a) => Framework.CopyParams (o, (JObj) a [0]))
+				.Ctor ("(Landroid/view/ViewGroup$MarginLayoutParams;)V", (o, a) => Framework.CopyParams (o, (JObj) a [0]))
+				.Ctor ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", (o, a) => { o ["width"] = -1; o ["height"] = -1; });
+
+			Vm.Define (ABOL, "android/view/ViewGroup")
+				.Ctor ("(Landroid/content/Context;)V", (o, a) => o ["context"] = a [0])
+				.Ctor ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", (o, a) => o ["context"] = a [0])
+				.M ("setOverlayMode", "(Z)V", (o, a) => o ["overlay"] = a [0])
+				.M ("isInOverlayMode", "()Z", (o, a) => o.Get<bool> ("overlay"))
+				.M ("getActionBarHideOffset", "()I", (o, a) => o.Get<int> ("hideOffset"))
+				.M ("setActionBarHideOffset", "(I)V", (o, a) => SetHideOffset (o, (int) a [0]))
+				.M ("isHideOnContentScrollEnabled", "()Z", (o, a) => o.Get<bool> ("hideOnScroll"))
+				.M ("setHideOnContentScrollEnabled", "(Z)V", (o, a) => {
+					if ((bool) a [0] == o.Get<bool> ("hideOnScroll"))
+						return null;
+					o ["hideOnScroll"] = a [0];
+					return (bool) a [0] ? null : SetHideOffset (o, 0);
+				})
+				.M ("setActionBarVisibilityCallback", "(" + VisCb + ")V", (o, a) => {
+					o ["callback"] = a [0];
+					Callback (o, "onWindowVisibilityChanged", "(I)V", o.Get<int> ("windowVisibility"));
+					if (o.Get<int> ("systemUi") != 0)
+						Vm.Call (o, "onWindowSystemUiVisibilityChanged", "(I)V", o ["systemUi"]);
+					return null;
+				})
+				.M ("onWindowVisibilityChanged", "(I)V", (o, a) => { o ["windowVisibility"] = a [0]; return Callback (o, "onWindowVisibilityChanged", "(I)V", a [0]); })
+				// A full-screen system UI hides the bar unless the layout is stable; content animates unless stable.
+				.M ("onWindowSystemUiVisibilityChanged", "(I)V", (o, a) => {
+					int flags = (int) a [0];
+					o ["systemUi"] = flags;
+					bool barVisible = (flags & FullScreen) == 0, stable = (flags & LayoutStable) != 0;
+					Callback (o, "enableContentAnimations", "(Z)V", !stable);
+					return barVisible || !stable ? Callback (o, "showForSystem", "()V") : Callback (o, "hideForSystem", "()V");
+				})
+				.M ("onStartNestedScroll", "(Landroid/view/View;Landroid/view/View;I)Z", (o, a) => ((int) a [2] & VerticalAxis) != 0 && o.Get<bool> ("hideOnScroll"))
+				.M ("onNestedScrollAccepted", "(Landroid/view/View;Landroid/view/View;I)V", (o, a) => {
+					o ["scrollReference"] = o.Get<int> ("hideOffset");
+					return Callback (o, "onContentScrollStarted", "()V");
+				})
+				.M ("onNestedScroll", "(Landroid/view/View;IIII)V", (o, a) => {
+					o ["scrollReference"] = o.Get<int> ("scrollReference") + (int) a [2];
+					return SetHideOffset (o, o.Get<int> ("scrollReference"));
+				})
+				// A stopped scroll settles the bar fully shown or fully hidden, whichever is nearer.
+				.M ("onStopNestedScroll", "(Landroid/view/View;)V", (o, a) => {
+					if (o.Get<bool> ("hideOnScroll") && !o.Get<bool> ("animatingHide")) {
+						int target = o.Get<int> ("hideOffset") <= ActionBarSize / 2 ? 0 : ActionBarSize;
+						Framework.Post (() => SetHideOffset (o, target));
+					}
+					o ["animatingHide"] = false;
+					return Callback (o, "onContentScrollStopped", "()V");
+				})
+				.M ("onNestedFling", "(Landroid/view/View;FFZ)Z", (o, a) => {
+					if (!o.Get<bool> ("hideOnScroll") || !(bool) a [3])
+						return false;
+					float velocity = (float) a [2];
+					Framework.Post (() => SetHideOffset (o, velocity > 0 ? ActionBarSize : 0));
+					o ["animatingHide"] = true;
+					return true;
+				})
+				.M ("onLayout", "(ZIIII)V", (o, a) => {
+					foreach (var child in Framework.Children (o)) {
+						var lp = child ["layoutParams"] as JObj;
+						int left = (int) a [1] + (lp?.Get<int> ("leftMargin") ?? 0), top = (int) a [2] + (lp?.Get<int> ("topMargin") ?? 0);
+						Vm.Call (child, "layout", "(IIII)V", left, top, left + (int) Vm.Call (child, "getMeasuredWidth", "()I"), top + (int) Vm.Call (child, "getMeasuredHeight", "()I"));
+					}
+					return null;
+				})
+				.M ("getTitle", "()" + CS, (o, a) => ToDecor (o, "getTitle", "()" + CS))
+				.M ("setWindowTitle", "(" + CS + ")V", (o, a) => ToDecor (o, "setWindowTitle", "(" + CS + ")V", a [0]))
+				.M ("setWindowCallback", "(Landroid/support/v7/internal/app/WindowCallback;)V", (o, a) => ToDecor (o, "setWindowCallback", "(Landroid/support/v7/internal/app/WindowCallback;)V", a [0]))
+				.M ("setIcon", "(I)V", (o, a) => ToDecor (o, "setIcon", "(I)V", a [0]))
+				.M ("setIcon", "(" + DR + ")V", (o, a) => ToDecor (o, "setIcon", "(" + DR + ")V", a [0]))
+				.M ("setLogo", "(I)V", (o, a) => ToDecor (o, "setLogo", "(I)V", a [0]))
+				.M ("hasIcon", "()Z", (o, a) => ToDecor (o, "hasIcon", "()Z"))
+				.M ("hasLogo", "()Z", (o, a) => ToDecor (o, "hasLogo", "()Z"))
+				.M ("setUiOptions", "(I)V", (o, a) => o ["uiOptions"] = a [0])
+				.M ("initFeature", "(I)V", (o, a) => {
+					switch ((int) a [0]) {
+					case 2: return ToDecor (o, "initProgress", "()V");
+					case 5: return ToDecor (o, "initIndeterminateProgress", "()V");
+					case 109: return Vm.Call (o, "setOverlayMode", "(Z)V", true);
+					default: return null;
+					}
+				})
+				.M ("setHasNonEmbeddedTabs", "(Z)V", (o, a) => o ["nonEmbeddedTabs"] = a [0])
+				.M ("setShowingForActionMode", "(Z)V", (o, a) => o ["showingForActionMode"] = a [0])
+				.M ("setMenuPrepared", "()V", (o, a) => ToDecor (o, "setMenuPrepared", "()V"))
+				.M ("canShowOverflowMenu", "()Z", (o, a) => ToDecor (o, "canShowOverflowMenu", "()Z"))
+				.M ("isOverflowMenuShowing", "()Z", (o, a) => ToDecor (o, "isOverflowMenuShowing", "()Z"))
+				.M ("isOverflowMenuShowPending", "()Z", (o, a) => ToDecor (o, "isOverflowMenuShowPending", "()Z"))
+				.M ("showOverflowMenu", "()Z", (o, a) => ToDecor (o, "showOverflowMenu", "()Z"))
+				.M ("hideOverflowMenu", "()Z", (o, a) => ToDecor (o, "hideOverflowMenu", "()Z"))
+				.M ("dismissPopups", "()V", (o, a) => ToDecor (o, "dismissPopupMenus", "()V"))
+				.M ("saveToolbarHierarchyState", "(Landroid/util/SparseArray;)V", (o, a) => ToDecor (o, "saveHierarchyState", "(Landroid/util/SparseArray;)V", a [0]))
+				.M ("restoreToolbarHierarchyState", "(Landroid/util/SparseArray;)V", (o, a) => ToDecor (o, "restoreHierarchyState", "(Landroid/util/SparseArray;)V", a [0]));
 		}
 
 		static void Init (JObj view, object context)
