@@ -76,6 +76,13 @@ namespace Tests
 			Assert.False (activity.OnMenuItemSelected (0, Item (activity, 8)));
 			Assert.Equal (new [] { "content", "item 7", "item 8" }, activity.Heard);
 
+			// A toolbar action bar has no mode of its own: the activity gets a standalone one.
+			var mode = activity.StartSupportActionMode (new ModeCallback ());
+			mode.TitleFormatted = new Java.Lang.String ("Pick");
+			Assert.Equal ("Pick", mode.TitleFormatted.ToString ());
+			mode.Finish ();
+			Assert.Equal (new [] { "content", "item 7", "item 8", "started", "finished" }, activity.Heard);
+
 			var probe = new DelegateProbe (d.Handle);
 			Assert.Same (activity, probe.Themed);
 			probe.Use (null);

@@ -1,6 +1,6 @@
 // Stand-in: the Android framework types of Android.Content, Android.Graphics, Android.Util,
 // Android.OS and Android.Widget that src/ names, in binding form with just the members that are
-// called; their Java side is in stubs/Java/Framework.cs.
+// called; their Java side is in stubs/Java/.
 using System;
 using Android.Runtime;
 

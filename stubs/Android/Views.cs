@@ -1,5 +1,5 @@
 // Stand-in: the Android framework view types (Android.Views) that src/ names, in binding form with
-// just the members that are called; their Java side is in stubs/Java/Framework.cs.
+// just the members that are called; their Java side is in stubs/Java/.
 using System;
 using Android.Content;
 using Android.Runtime;

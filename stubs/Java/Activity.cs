@@ -232,7 +232,10 @@ namespace StandIn.JavaSide
 					return mode;
 				});
 
-			Vm.Define ("android/support/v7/view/ActionMode");
+			Vm.Define ("android/support/v7/view/ActionMode")
+				.M ("getTitle", "()" + CS).M ("setTitle", "(" + CS + ")V").M ("setTitle", "(I)V")
+				.M ("getSubtitle", "()" + CS).M ("setSubtitle", "(" + CS + ")V").M ("setSubtitle", "(I)V")
+				.M ("finish", "()V").M ("invalidate", "()V");
 			ActionMode (Vm.Define (WDAB + "$ActionModeImpl", "android/support/v7/view/ActionMode")
 				.Ctor ("(L" + WDAB + ";Landroid/content/Context;" + AMC + ")V", (o, a) => Init (o, a [1], a [2], a [0])));
 			ActionMode (Vm.Define ("android/support/v7/internal/view/StandaloneActionMode", "android/support/v7/view/ActionMode")

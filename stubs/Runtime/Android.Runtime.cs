@@ -89,13 +89,11 @@ namespace Android.Runtime
 		public static void CallVoidMethod (IntPtr obj, IntPtr id, params JValue [] args) { Invoke (obj, id, args); }
 		public static bool CallBooleanMethod (IntPtr obj, IntPtr id, params JValue [] args) { return (bool) Invoke (obj, id, args); }
 		public static int CallIntMethod (IntPtr obj, IntPtr id, params JValue [] args) { return (int) Invoke (obj, id, args); }
-		public static long CallLongMethod (IntPtr obj, IntPtr id, params JValue [] args) { return (long) Invoke (obj, id, args); }
 		public static IntPtr CallObjectMethod (IntPtr obj, IntPtr id, params JValue [] args) { return H (Invoke (obj, id, args)); }
 
 		public static void CallNonvirtualVoidMethod (IntPtr obj, IntPtr klass, IntPtr id, params JValue [] args) { InvokeNonvirtual (obj, klass, id, args); }
 		public static bool CallNonvirtualBooleanMethod (IntPtr obj, IntPtr klass, IntPtr id, params JValue [] args) { return (bool) InvokeNonvirtual (obj, klass, id, args); }
 		public static int CallNonvirtualIntMethod (IntPtr obj, IntPtr klass, IntPtr id, params JValue [] args) { return (int) InvokeNonvirtual (obj, klass, id, args); }
-		public static long CallNonvirtualLongMethod (IntPtr obj, IntPtr klass, IntPtr id, params JValue [] args) { return (long) InvokeNonvirtual (obj, klass, id, args); }
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr obj, IntPtr klass, IntPtr id, params JValue [] args) { return H (InvokeNonvirtual (obj, klass, id, args)); }
 
 		public static void CallStaticVoidMethod (IntPtr klass, IntPtr id, params JValue [] args) { InvokeStatic (klass, id, args); }

@@ -312,8 +312,6 @@ namespace StandIn
 			body (o, args);
 		}
 
-		public static string NewStringValue (JObj o) { return o?.Str; }
-
 		public static JObj NewString (string s)
 		{
 			if (s == null)
