@@ -21,9 +21,10 @@ namespace Tests
 		public void OnAnimationCancel (View view) { Heard.Add ("cancel"); }
 	}
 
-	class Collapsible : Java.Lang.Object, ICollapsibleActionView
+	class Collapsible : View, ICollapsibleActionView
 	{
 		public readonly List<string> Heard = new List<string> ();
+		public Collapsible (Context context) : base (context) { }
 		public void OnActionViewExpanded () { Heard.Add ("expanded"); }
 		public void OnActionViewCollapsed () { Heard.Add ("collapsed"); }
 	}
@@ -62,9 +63,15 @@ namespace Tests
 		[Fact]
 		public void CollapsibleActionViewHearsJavaAndReachesJava ()
 		{
-			var managed = new Collapsible ();
-			Vm.Call (Vm.Obj (managed.Handle), "onActionViewExpanded", "()V");
-			Vm.Call (Vm.Obj (managed.Handle), "onActionViewCollapsed", "()V");
+			// An item's action view expands into the toolbar and collapses out of it.
+			var context = new Context ();
+			var toolbar = new Android.Support.V7.Widget.Toolbar (context);
+			var menu = Java.Lang.Object.GetObject<IMenu> (((JObj) Vm.Call (Vm.Obj (toolbar.Handle), "getMenu", "()Landroid/view/Menu;")).Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var managed = new Collapsible (context);
+			var item = menu.Add (0, 1, 0, new Java.Lang.String ("search")).SetActionView (managed);
+			Assert.True (item.ExpandActionView ());
+			Assert.False (item.ExpandActionView ());
+			Assert.True (item.CollapseActionView ());
 			Assert.Equal (new [] { "expanded", "collapsed" }, managed.Heard);
 
 			// A Java class of the app's own that implements the interface.

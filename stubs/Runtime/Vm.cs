@@ -75,11 +75,11 @@ namespace StandIn
 		public JClass Field (string name, string sig) { Fields.Add (name + ":" + sig); return this; }
 
 		/// <summary>A stored property: setName/getName (isName for booleans) over the field of that name.</summary>
-		public JClass Prop (string name, string type, string getter = null)
+		public JClass Prop (string name, string type)
 		{
 			string cap = char.ToUpperInvariant (name [0]) + name.Substring (1);
 			M ("set" + cap, "(" + type + ")V", (o, a) => { o [name] = a [0]; return null; });
-			return M (getter ?? ((type == "Z" ? "is" : "get") + cap), "()" + type, (o, a) => o [name] ?? Vm.Default (type));
+			return M ((type == "Z" ? "is" : "get") + cap, "()" + type, (o, a) => o [name] ?? Vm.Default (type));
 		}
 
 		public JClass Implements (params string [] names)
