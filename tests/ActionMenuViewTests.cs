@@ -17,6 +17,12 @@ namespace Tests
 			public bool DividerBefore (int index) { return HasSupportDividerBeforeChildAt (index); }
 		}
 
+		class Listener : Java.Lang.Object, ActionMenuView.IOnMenuItemClickListener
+		{
+			public IMenuItem Heard;
+			public bool OnMenuItemClick (IMenuItem item) { Heard = item; return true; }
+		}
+
 		class Child : View, ActionMenuView.IActionMenuChildView
 		{
 			readonly bool after;
@@ -34,7 +40,11 @@ namespace Tests
 			menu.Add (0, 1, 0, new Java.Lang.String ("share"));
 			var delete = menu.Add (0, 2, 0, new Java.Lang.String ("delete"));
 			string clicked = null;
-			view.MenuItemClick += (s, e) => clicked = e.Item.TitleFormatted.ToString ();
+			bool handled = false;
+			view.MenuItemClick += (s, e) => { clicked = e.Item.TitleFormatted.ToString (); e.Handled = handled; };
+			Assert.False ((bool) Vm.Call (Vm.Obj (view.Handle), "invokeItem", "(L" + Menus.Menu + "MenuItemImpl;)Z", Vm.Obj (menu.GetItem (0).Handle)));
+			Assert.Equal ("share", clicked);
+			handled = true;
 			Assert.Equal (menu.Handle, view.PeekMenu ().Handle);
 
 			Assert.True ((bool) Vm.Call (Vm.Obj (view.Handle), "invokeItem", "(L" + Menus.Menu + "MenuItemImpl;)Z", Vm.Obj (delete.Handle)));
@@ -57,7 +67,17 @@ namespace Tests
 			Assert.True (view.HideOverflowMenu ());
 			Assert.False (view.HideOverflowMenu ());
 
+			var listener = new Listener ();
+			view.SetOnMenuItemClickListener (listener);
+			Assert.True (builderCallback.OnMenuItemSelected ((MenuBuilder) menu, delete));
+			Assert.Equal (2, listener.Heard.ItemId);
+
 			var overflow = view.GenerateOverflowButtonLayoutParams ();
+			overflow.CellsUsed = 2;
+			overflow.ExtraPixels = 6;
+			overflow.Expandable = true;
+			overflow.PreventEdgeOffset = true;
+			Assert.True (overflow.CellsUsed == 2 && overflow.ExtraPixels == 6 && overflow.Expandable && overflow.PreventEdgeOffset);
 			Assert.True (overflow.IsOverflowButton);
 			Assert.True (new ActionMenuView.LayoutParams (overflow).IsOverflowButton);
 			Assert.False (new ActionMenuView.LayoutParams (-2, -2).IsOverflowButton);

@@ -52,9 +52,13 @@ namespace Tests
 			SupportV4.RunAllAnimations ();
 			Assert.Equal (8, self ["visibility"]);
 			Assert.Equal (8, bar.AnimatedVisibility);
+			// A new animation replaces the running one and its final visibility.
+			bar.AnimateToVisibility (4);
+			Assert.Equal (4, bar.AnimatedVisibility);
 			bar.AnimateToVisibility (0);
 			SupportV4.RunAllAnimations ();
 			Assert.Equal (0, self ["visibility"]);
+			Assert.Equal (0, bar.AnimatedVisibility);
 			Assert.Equal (1f, self ["alpha"]);
 
 			Assert.False (bar.ShowOverflowMenu ());
@@ -172,6 +176,8 @@ namespace Tests
 			Assert.Same (Vm.Obj (tabs.Handle), Framework.Children (tb) [0]);
 			Assert.DoesNotContain ((JObj) Vm.Obj (wrapper.Handle) ["spinner"], Framework.Children (tb));
 
+			wrapper.InitProgress ();
+			wrapper.InitIndeterminateProgress ();
 			Assert.False (wrapper.CanSplit ());
 			Assert.Throws<JavaException> (() => wrapper.SetSplitToolbar (true));
 

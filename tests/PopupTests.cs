@@ -28,8 +28,10 @@ namespace Tests
 			popup.Menu.Add (0, 3, 0, new Java.Lang.String ("cut"));
 			string clicked = null;
 			int dismissed = 0;
-			popup.MenuItemClick += (s, e) => clicked = e.Item.TitleFormatted.ToString ();
-			popup.DismissEvent += (s, e) => { Assert.Same (popup, e.Menu); dismissed++; };
+			System.EventHandler<PopupMenu.MenuItemClickEventArgs> onClick = (s, e) => clicked = e.Item.TitleFormatted.ToString ();
+			System.EventHandler<PopupMenu.DismissEventArgs> onDismiss = (s, e) => { Assert.Same (popup, e.Menu); dismissed++; };
+			popup.MenuItemClick += onClick;
+			popup.DismissEvent += onDismiss;
 
 			popup.Show ();
 			var shown = (JObj) Vm.Obj (popup.Handle) ["popup"];
@@ -42,6 +44,15 @@ namespace Tests
 			popup.DragToOpenListener.OnTouch (anchor, null);
 			Assert.True ((bool) shown ["showing"]);
 			popup.Dismiss ();
+			Assert.Equal (2, dismissed);
+
+			// Without its handlers the popup tells nobody.
+			popup.MenuItemClick -= onClick;
+			popup.DismissEvent -= onDismiss;
+			clicked = null;
+			popup.Show ();
+			Vm.Call (shown, "onItemClick", Tap, null, null, 0, 0L);
+			Assert.Null (clicked);
 			Assert.Equal (2, dismissed);
 
 			// A listener that leaves the item unhandled keeps the popup open.
