@@ -44,13 +44,13 @@ namespace StandIn.JavaSide
 					Vm.Call (anim, "setListener", "(Landroid/support/v4/view/ViewPropertyAnimatorListener;)" + VPAC, listener);
 					return Vm.Call (anim, "start", "()V");
 				})
-				.M ("showOverflowMenu", "()Z", (o, a) => Presenter (o, "showOverflowMenu"))
-				.M ("hideOverflowMenu", "()Z", (o, a) => Presenter (o, "hideOverflowMenu"))
-				.M ("isOverflowMenuShowing", "()Z", (o, a) => Presenter (o, "isOverflowMenuShowing"))
-				.M ("isOverflowMenuShowPending", "()Z", (o, a) => Presenter (o, "isOverflowMenuShowPending"))
+				.M ("showOverflowMenu", "()Z", (o, a) => Framework.Forward (o, "mActionMenuPresenter", "showOverflowMenu"))
+				.M ("hideOverflowMenu", "()Z", (o, a) => Framework.Forward (o, "mActionMenuPresenter", "hideOverflowMenu"))
+				.M ("isOverflowMenuShowing", "()Z", (o, a) => Framework.Forward (o, "mActionMenuPresenter", "isOverflowMenuShowing"))
+				.M ("isOverflowMenuShowPending", "()Z", (o, a) => Framework.Forward (o, "mActionMenuPresenter", "isOverflowMenuShowPending"))
 				.M ("isOverflowReserved", "()Z", (o, a) => o ["mActionMenuPresenter"] is JObj p && (bool) Vm.Call (p, "isReserveOverflow", "()Z"))
 				.M ("canShowOverflowMenu", "()Z", (o, a) => (bool) Vm.Call (o, "isOverflowReserved", "()Z") && (int) Vm.Call (o, "getVisibility", "()I") == Visible)
-				.M ("dismissPopupMenus", "()V", (o, a) => { Presenter (o, "dismissPopupMenus"); return null; })
+				.M ("dismissPopupMenus", "()V", (o, a) => { Framework.Forward (o, "mActionMenuPresenter", "dismissPopupMenus"); return null; })
 				.M ("postShowOverflowMenu", "()V", (o, a) => { Framework.Post (() => Vm.Call (o, "showOverflowMenu", "()Z")); return null; })
 				.M ("measureChildView", "(Landroid/view/View;III)I", (o, a) => {
 					var child = (JObj) a [0];
@@ -238,11 +238,6 @@ namespace StandIn.JavaSide
 			view ["mVisAnimListener"] = Vm.New (Abs + "$VisibilityAnimListener", "(L" + Abs + ";)V", view);
 		}
 
-		static object Presenter (JObj view, string name)
-		{
-			return view ["mActionMenuPresenter"] is JObj p ? Vm.Call (p, name, "()Z") : (object) false;
-		}
-
 		const string TB = "android/support/v7/widget/Toolbar";
 		const string TWW = IW + "ToolbarWidgetWrapper";
 		const string CS = "Ljava/lang/CharSequence;";
@@ -283,10 +278,10 @@ namespace StandIn.JavaSide
 					return Vm.Call ((JObj) o ["menuView"], "getMenu", "()Landroid/view/Menu;");
 				})
 				.M ("canShowOverflowMenu", "()Z", (o, a) => o.Get<int> ("visibility") == Visible && o ["menuView"] is JObj v && (bool) Vm.Call (v, "isOverflowReserved", "()Z"))
-				.M ("showOverflowMenu", "()Z", (o, a) => MenuView (o, "showOverflowMenu"))
-				.M ("hideOverflowMenu", "()Z", (o, a) => MenuView (o, "hideOverflowMenu"))
-				.M ("isOverflowMenuShowing", "()Z", (o, a) => MenuView (o, "isOverflowMenuShowing"))
-				.M ("isOverflowMenuShowPending", "()Z", (o, a) => MenuView (o, "isOverflowMenuShowPending"))
+				.M ("showOverflowMenu", "()Z", (o, a) => Framework.Forward (o, "menuView", "showOverflowMenu"))
+				.M ("hideOverflowMenu", "()Z", (o, a) => Framework.Forward (o, "menuView", "hideOverflowMenu"))
+				.M ("isOverflowMenuShowing", "()Z", (o, a) => Framework.Forward (o, "menuView", "isOverflowMenuShowing"))
+				.M ("isOverflowMenuShowPending", "()Z", (o, a) => Framework.Forward (o, "menuView", "isOverflowMenuShowPending"))
 				.M ("dismissPopupMenus", "()V", (o, a) => o ["menuView"] is JObj v ? Vm.Call (v, "dismissPopupMenus", "()V") : null)
 				.M ("hasExpandedActionView", "()Z", (o, a) => o ["expandedPresenter"] is JObj p && p ["item"] != null)
 				.M ("collapseActionView", "()V", (o, a) => o ["expandedPresenter"] is JObj p && p ["item"] is JObj item ? Vm.Call (item, "collapseActionView", "()Z") : null)
@@ -492,11 +487,6 @@ namespace StandIn.JavaSide
 		const int GlyphWidth = 10;
 
 		static JObj T (JObj wrapper) { return (JObj) wrapper ["toolbar"]; }
-
-		static object MenuView (JObj toolbar, string name)
-		{
-			return toolbar ["menuView"] is JObj v ? Vm.Call (v, name, "()Z") : (object) false;
-		}
 
 		static void Wrap (JObj wrapper, JObj toolbar)
 		{

@@ -30,6 +30,12 @@ namespace StandIn.JavaSide
 				posted.Dequeue () ();
 		}
 
+		/// <summary>Passes a boolean call on to the object a field holds; false when it holds none.</summary>
+		public static object Forward (JObj holder, string field, string name)
+		{
+			return holder [field] is JObj target ? Vm.Call (target, name, "()Z") : (object) false;
+		}
+
 		public static List<JObj> Children (JObj group)
 		{
 			if (group ["children"] == null)

@@ -65,11 +65,11 @@ namespace StandIn.JavaSide
 				.M ("setOnMenuItemClickListener", "(L" + AMV + "$OnMenuItemClickListener;)V", (o, a) => o ["clickListener"] = a [0])
 				.M ("invokeItem", "(L" + Menus.Menu + "MenuItemImpl;)Z",
 					(o, a) => Vm.Call ((JObj) o ["menu"], "performItemAction", "(Landroid/view/MenuItem;I)Z", a [0], 0))
-				.M ("showOverflowMenu", "()Z", (o, a) => Presenter (o, "showOverflowMenu"))
-				.M ("hideOverflowMenu", "()Z", (o, a) => Presenter (o, "hideOverflowMenu"))
-				.M ("isOverflowMenuShowing", "()Z", (o, a) => Presenter (o, "isOverflowMenuShowing"))
-				.M ("isOverflowMenuShowPending", "()Z", (o, a) => Presenter (o, "isOverflowMenuShowPending"))
-				.M ("dismissPopupMenus", "()V", (o, a) => Presenter (o, "dismissPopupMenus"))
+				.M ("showOverflowMenu", "()Z", (o, a) => Framework.Forward (o, "presenter", "showOverflowMenu"))
+				.M ("hideOverflowMenu", "()Z", (o, a) => Framework.Forward (o, "presenter", "hideOverflowMenu"))
+				.M ("isOverflowMenuShowing", "()Z", (o, a) => Framework.Forward (o, "presenter", "isOverflowMenuShowing"))
+				.M ("isOverflowMenuShowPending", "()Z", (o, a) => Framework.Forward (o, "presenter", "isOverflowMenuShowPending"))
+				.M ("dismissPopupMenus", "()V", (o, a) => Framework.Forward (o, "presenter", "dismissPopupMenus"))
 				.M ("setExpandedActionViewsExclusive", "(Z)V",
 					(o, a) => o ["presenter"] is JObj p ? Vm.Call (p, "setExpandedActionViewsExclusive", "(Z)V", a [0]) : null)
 				.M ("generateOverflowButtonLayoutParams", "()L" + AMV + "$LayoutParams;", (o, a) => {
@@ -112,14 +112,6 @@ namespace StandIn.JavaSide
 				.M ("onOpenSubMenu", "(" + MB + ")Z", (o, a) => false);
 
 			Presenter ();
-		}
-
-		static object Presenter (JObj view, string name)
-		{
-			if (!(view ["presenter"] is JObj p))
-				return name == "dismissPopupMenus" ? null : (object) false;
-			var r = Vm.Call (p, name, "()Z");
-			return name == "dismissPopupMenus" ? null : r;
 		}
 
 		const int MenuLayout = 0x7f030000, ItemLayout = 0x7f030001;
