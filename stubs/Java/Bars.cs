@@ -131,9 +131,7 @@ namespace StandIn.JavaSide
 
 		static void Overlay ()
 		{
-			Vm.Define (ABOL + "$LayoutParams", "android/view/ViewGroup$MarginLayoutParams")
-				.Ctor ("(II)V", (o, a) => { o ["width"] = a [0]; o ["height"] = a [1]; })
-				.Ctor ("(Landroid/view/ViewGroup$LayoutParams;)V", (o, a) => Framework.CopyParams (o, (JObj) a [0]))
+			Framework.SizeParams (Vm.Define (ABOL + "$LayoutParams", "android/view/ViewGroup$MarginLayoutParams"))
 				.Ctor ("(Landroid/view/ViewGroup$MarginLayoutParams;)V", (o, a) => Framework.CopyParams (o, (JObj) a [0]))
 				.Ctor ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", (o, a) => { o ["width"] = -1; o ["height"] = -1; });
 

@@ -80,6 +80,13 @@ namespace StandIn.JavaSide
 			return null;
 		}
 
+		/// <summary>Declares the constructors every layout params class has: a size, and a copy of other params.</summary>
+		public static JClass SizeParams (JClass c)
+		{
+			return c.Ctor ("(II)V", (o, a) => { o ["width"] = a [0]; o ["height"] = a [1]; })
+				.Ctor ("(Landroid/view/ViewGroup$LayoutParams;)V", (o, a) => CopyParams (o, (JObj) a [0]));
+		}
+
 		/// <summary>Copies the size (and the margins, gravity and weight, where the source has them) of other layout params.</summary>
 		public static void CopyParams (JObj to, JObj from)
 		{
@@ -132,13 +139,8 @@ namespace StandIn.JavaSide
 				.M ("removeViewAt", "(I)V", (o, a) => RemoveView (o, Children (o) [(int) a [0]]))
 				.M ("getChildCount", "()I", (o, a) => Children (o).Count)
 				.M ("getChildAt", "(I)Landroid/view/View;", (o, a) => (int) a [0] < Children (o).Count ? Children (o) [(int) a [0]] : null);
-			Vm.Define ("android/view/ViewGroup$LayoutParams")
-				.Ctor ("(II)V", (o, a) => { o ["width"] = a [0]; o ["height"] = a [1]; })
-				.Ctor ("(Landroid/view/ViewGroup$LayoutParams;)V", (o, a) => CopyParams (o, (JObj) a [0]))
-				.Field ("width", "I").Field ("height", "I");
-			Vm.Define ("android/view/ViewGroup$MarginLayoutParams", "android/view/ViewGroup$LayoutParams")
-				.Ctor ("(II)V", (o, a) => { o ["width"] = a [0]; o ["height"] = a [1]; })
-				.Ctor ("(Landroid/view/ViewGroup$LayoutParams;)V", (o, a) => CopyParams (o, (JObj) a [0]));
+			SizeParams (Vm.Define ("android/view/ViewGroup$LayoutParams")).Field ("width", "I").Field ("height", "I");
+			SizeParams (Vm.Define ("android/view/ViewGroup$MarginLayoutParams", "android/view/ViewGroup$LayoutParams"));
 			Vm.Define ("android/view/LayoutInflater")
 				.Ctor ("(Landroid/content/Context;)V", (o, a) => o ["context"] = a [0])
 				.Static ("from", "(Landroid/content/Context;)Landroid/view/LayoutInflater;", a => {

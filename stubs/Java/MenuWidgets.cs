@@ -19,18 +19,14 @@ namespace StandIn.JavaSide
 			Vm.Define (W + "LinearLayoutCompat", "android/view/ViewGroup")
 				.Ctor ("(Landroid/content/Context;)V", (o, a) => o ["context"] = a [0])
 				.Ctor (CtxAttrs, (o, a) => o ["context"] = a [0]);
-			Vm.Define (W + "LinearLayoutCompat$LayoutParams", "android/view/ViewGroup$MarginLayoutParams")
-				.Ctor ("(II)V", (o, a) => { o ["width"] = a [0]; o ["height"] = a [1]; })
-				.Ctor ("(Landroid/view/ViewGroup$LayoutParams;)V", (o, a) => Framework.CopyParams (o, (JObj) a [0]));
+			Framework.SizeParams (Vm.Define (W + "LinearLayoutCompat$LayoutParams", "android/view/ViewGroup$MarginLayoutParams"));
 
-			Vm.Define (AMV + "$LayoutParams", W + "LinearLayoutCompat$LayoutParams")
+			Framework.SizeParams (Vm.Define (AMV + "$LayoutParams", W + "LinearLayoutCompat$LayoutParams"))
 				.Field ("cellsUsed", "I").Field ("expandable", "Z").Field ("extraPixels", "I").Field ("isOverflowButton", "Z").Field ("preventEdgeOffset", "Z")
-				.Ctor ("(II)V", (o, a) => { o ["width"] = a [0]; o ["height"] = a [1]; o ["isOverflowButton"] = false; })
 				.Ctor ("(L" + AMV + "$LayoutParams;)V", (o, a) => {
 					Framework.CopyParams (o, (JObj) a [0]);
 					o ["isOverflowButton"] = ((JObj) a [0]) ["isOverflowButton"];
 				})
-				.Ctor ("(Landroid/view/ViewGroup$LayoutParams;)V", (o, a) => Framework.CopyParams (o, (JObj) a [0]))
 				.Ctor (CtxAttrs, (o, a) => { o ["width"] = -2; o ["height"] = -2; });
 
 			Vm.Define (AMV, W + "LinearLayoutCompat").Implements (Menus.Menu + "MenuView", Menus.Menu + "MenuBuilder$ItemInvoker")
