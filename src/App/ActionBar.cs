@@ -28,7 +28,7 @@ namespace Android.Support.V7.App {
 		[Register ("android/support/v7/app/ActionBar$Callback", "", "Android.Support.V7.App.ActionBar/ICallbackInvoker")]
 		public partial interface ICallback : IJavaObject {
 
-			[Register ("onMenuItemSelected", "(ILandroid/view/MenuItem;)Z", "GetOnMenuItemSelected_ILandroid_view_MenuItem_Handler:Android.Support.V7.App.ActionBar/ICallbackInvoker, Xamarin.Android.Support.v7.AppCompat")]
+			[Register ("onMenuItemSelected", "(ILandroid/view/MenuItem;)Z", "GetOnMenuItemSelected_ILandroid_view_MenuItem_Handler:Android.Support.V7.App.ActionBar/ICallbackInvoker")]
 			bool OnMenuItemSelected (int featureId, global::Android.Views.IMenuItem item);
 		}
 

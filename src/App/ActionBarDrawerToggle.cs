@@ -13,16 +13,16 @@ namespace Android.Support.V7.App {
 		public partial interface IDelegate : IJavaObject {
 
 			global::Android.Content.Context ActionBarThemedContext {
-				[Register ("getActionBarThemedContext", "()Landroid/content/Context;", "GetGetActionBarThemedContextHandler:Android.Support.V7.App.ActionBarDrawerToggle/IDelegateInvoker, Xamarin.Android.Support.v7.AppCompat")] get;
+				[Register ("getActionBarThemedContext", "()Landroid/content/Context;", "GetGetActionBarThemedContextHandler:Android.Support.V7.App.ActionBarDrawerToggle/IDelegateInvoker")] get;
 			}
 			global::Android.Graphics.Drawables.Drawable ThemeUpIndicator {
-				[Register ("getThemeUpIndicator", "()Landroid/graphics/drawable/Drawable;", "GetGetThemeUpIndicatorHandler:Android.Support.V7.App.ActionBarDrawerToggle/IDelegateInvoker, Xamarin.Android.Support.v7.AppCompat")] get;
+				[Register ("getThemeUpIndicator", "()Landroid/graphics/drawable/Drawable;", "GetGetThemeUpIndicatorHandler:Android.Support.V7.App.ActionBarDrawerToggle/IDelegateInvoker")] get;
 			}
 
-			[Register ("setActionBarDescription", "(I)V", "GetSetActionBarDescription_IHandler:Android.Support.V7.App.ActionBarDrawerToggle/IDelegateInvoker, Xamarin.Android.Support.v7.AppCompat")]
+			[Register ("setActionBarDescription", "(I)V", "GetSetActionBarDescription_IHandler:Android.Support.V7.App.ActionBarDrawerToggle/IDelegateInvoker")]
 			void SetActionBarDescription (int p0);
 
-			[Register ("setActionBarUpIndicator", "(Landroid/graphics/drawable/Drawable;I)V", "GetSetActionBarUpIndicator_Landroid_graphics_drawable_Drawable_IHandler:Android.Support.V7.App.ActionBarDrawerToggle/IDelegateInvoker, Xamarin.Android.Support.v7.AppCompat")]
+			[Register ("setActionBarUpIndicator", "(Landroid/graphics/drawable/Drawable;I)V", "GetSetActionBarUpIndicator_Landroid_graphics_drawable_Drawable_IHandler:Android.Support.V7.App.ActionBarDrawerToggle/IDelegateInvoker")]
 			void SetActionBarUpIndicator (global::Android.Graphics.Drawables.Drawable p0, int p1);
 		}
 
@@ -179,7 +179,7 @@ namespace Android.Support.V7.App {
 		public partial interface ITmpDelegateProvider : IJavaObject {
 
 			global::Android.Support.V7.App.ActionBarDrawerToggle.IDelegate V7DrawerToggleDelegate {
-				[Register ("getV7DrawerToggleDelegate", "()Landroid/support/v7/app/ActionBarDrawerToggle$Delegate;", "GetGetV7DrawerToggleDelegateHandler:Android.Support.V7.App.ActionBarDrawerToggle/ITmpDelegateProviderInvoker, Xamarin.Android.Support.v7.AppCompat")] get;
+				[Register ("getV7DrawerToggleDelegate", "()Landroid/support/v7/app/ActionBarDrawerToggle$Delegate;", "GetGetV7DrawerToggleDelegateHandler:Android.Support.V7.App.ActionBarDrawerToggle/ITmpDelegateProviderInvoker")] get;
 			}
 		}
 

@@ -180,16 +180,16 @@ namespace Android.Support.V7.View {
 		[Register ("android/support/v7/view/ActionMode$Callback", "", "Android.Support.V7.View.ActionMode/ICallbackInvoker")]
 		public partial interface ICallback : IJavaObject {
 
-			[Register ("onActionItemClicked", "(Landroid/support/v7/view/ActionMode;Landroid/view/MenuItem;)Z", "GetOnActionItemClicked_Landroid_support_v7_view_ActionMode_Landroid_view_MenuItem_Handler:Android.Support.V7.View.ActionMode/ICallbackInvoker, Xamarin.Android.Support.v7.AppCompat")]
+			[Register ("onActionItemClicked", "(Landroid/support/v7/view/ActionMode;Landroid/view/MenuItem;)Z", "GetOnActionItemClicked_Landroid_support_v7_view_ActionMode_Landroid_view_MenuItem_Handler:Android.Support.V7.View.ActionMode/ICallbackInvoker")]
 			bool OnActionItemClicked (global::Android.Support.V7.View.ActionMode mode, global::Android.Views.IMenuItem item);
 
-			[Register ("onCreateActionMode", "(Landroid/support/v7/view/ActionMode;Landroid/view/Menu;)Z", "GetOnCreateActionMode_Landroid_support_v7_view_ActionMode_Landroid_view_Menu_Handler:Android.Support.V7.View.ActionMode/ICallbackInvoker, Xamarin.Android.Support.v7.AppCompat")]
+			[Register ("onCreateActionMode", "(Landroid/support/v7/view/ActionMode;Landroid/view/Menu;)Z", "GetOnCreateActionMode_Landroid_support_v7_view_ActionMode_Landroid_view_Menu_Handler:Android.Support.V7.View.ActionMode/ICallbackInvoker")]
 			bool OnCreateActionMode (global::Android.Support.V7.View.ActionMode mode, global::Android.Views.IMenu menu);
 
-			[Register ("onDestroyActionMode", "(Landroid/support/v7/view/ActionMode;)V", "GetOnDestroyActionMode_Landroid_support_v7_view_ActionMode_Handler:Android.Support.V7.View.ActionMode/ICallbackInvoker, Xamarin.Android.Support.v7.AppCompat")]
+			[Register ("onDestroyActionMode", "(Landroid/support/v7/view/ActionMode;)V", "GetOnDestroyActionMode_Landroid_support_v7_view_ActionMode_Handler:Android.Support.V7.View.ActionMode/ICallbackInvoker")]
 			void OnDestroyActionMode (global::Android.Support.V7.View.ActionMode mode);
 
-			[Register ("onPrepareActionMode", "(Landroid/support/v7/view/ActionMode;Landroid/view/Menu;)Z", "GetOnPrepareActionMode_Landroid_support_v7_view_ActionMode_Landroid_view_Menu_Handler:Android.Support.V7.View.ActionMode/ICallbackInvoker, Xamarin.Android.Support.v7.AppCompat")]
+			[Register ("onPrepareActionMode", "(Landroid/support/v7/view/ActionMode;Landroid/view/Menu;)Z", "GetOnPrepareActionMode_Landroid_support_v7_view_ActionMode_Landroid_view_Menu_Handler:Android.Support.V7.View.ActionMode/ICallbackInvoker")]
 			bool OnPrepareActionMode (global::Android.Support.V7.View.ActionMode mode, global::Android.Views.IMenu menu);
 		}
 

@@ -6,7 +6,7 @@ namespace Android.Support.V7.Internal.App {
 	[Register ("android/support/v7/internal/app/WindowCallback", "", "Android.Support.V7.Internal.App.IWindowCallbackInvoker")]
 	public partial interface IWindowCallback : IJavaObject {
 
-		[Register ("onMenuItemSelected", "(ILandroid/view/MenuItem;)Z", "GetOnMenuItemSelected_ILandroid_view_MenuItem_Handler:Android.Support.V7.Internal.App.IWindowCallbackInvoker, Xamarin.Android.Support.v7.AppCompat")]
+		[Register ("onMenuItemSelected", "(ILandroid/view/MenuItem;)Z", "GetOnMenuItemSelected_ILandroid_view_MenuItem_Handler:Android.Support.V7.Internal.App.IWindowCallbackInvoker")]
 		bool OnMenuItemSelected (int featureId, global::Android.Views.IMenuItem item);
 	}
 

@@ -28,10 +28,10 @@ namespace Android.Support.V7.Internal.Widget {
 		[Register ("android/support/v7/internal/widget/AdapterViewCompat$OnItemSelectedListener", "", "Android.Support.V7.Internal.Widget.AdapterViewCompat/IOnItemSelectedListenerInvoker")]
 		public partial interface IOnItemSelectedListener : IJavaObject {
 
-			[Register ("onItemSelected", "(Landroid/support/v7/internal/widget/AdapterViewCompat;Landroid/view/View;IJ)V", "GetOnItemSelected_Landroid_support_v7_internal_widget_AdapterViewCompat_Landroid_view_View_IJHandler:Android.Support.V7.Internal.Widget.AdapterViewCompat/IOnItemSelectedListenerInvoker, Xamarin.Android.Support.v7.AppCompat")]
+			[Register ("onItemSelected", "(Landroid/support/v7/internal/widget/AdapterViewCompat;Landroid/view/View;IJ)V", "GetOnItemSelected_Landroid_support_v7_internal_widget_AdapterViewCompat_Landroid_view_View_IJHandler:Android.Support.V7.Internal.Widget.AdapterViewCompat/IOnItemSelectedListenerInvoker")]
 			void OnItemSelected (global::Android.Support.V7.Internal.Widget.AdapterViewCompat parent, global::Android.Views.View view, int position, long id);
 
-			[Register ("onNothingSelected", "(Landroid/support/v7/internal/widget/AdapterViewCompat;)V", "GetOnNothingSelected_Landroid_support_v7_internal_widget_AdapterViewCompat_Handler:Android.Support.V7.Internal.Widget.AdapterViewCompat/IOnItemSelectedListenerInvoker, Xamarin.Android.Support.v7.AppCompat")]
+			[Register ("onNothingSelected", "(Landroid/support/v7/internal/widget/AdapterViewCompat;)V", "GetOnNothingSelected_Landroid_support_v7_internal_widget_AdapterViewCompat_Handler:Android.Support.V7.Internal.Widget.AdapterViewCompat/IOnItemSelectedListenerInvoker")]
 			void OnNothingSelected (global::Android.Support.V7.Internal.Widget.AdapterViewCompat parent);
 		}
 

@@ -7,10 +7,10 @@ namespace Android.Support.V7.Internal.View.Menu {
 	public partial interface IMenuView : IJavaObject {
 
 		int WindowAnimations {
-			[Register ("getWindowAnimations", "()I", "GetGetWindowAnimationsHandler:Android.Support.V7.Internal.View.Menu.IMenuViewInvoker, Xamarin.Android.Support.v7.AppCompat")] get;
+			[Register ("getWindowAnimations", "()I", "GetGetWindowAnimationsHandler:Android.Support.V7.Internal.View.Menu.IMenuViewInvoker")] get;
 		}
 
-		[Register ("initialize", "(Landroid/support/v7/internal/view/menu/MenuBuilder;)V", "GetInitialize_Landroid_support_v7_internal_view_menu_MenuBuilder_Handler:Android.Support.V7.Internal.View.Menu.IMenuViewInvoker, Xamarin.Android.Support.v7.AppCompat")]
+		[Register ("initialize", "(Landroid/support/v7/internal/view/menu/MenuBuilder;)V", "GetInitialize_Landroid_support_v7_internal_view_menu_MenuBuilder_Handler:Android.Support.V7.Internal.View.Menu.IMenuViewInvoker")]
 		void Initialize (global::Android.Support.V7.Internal.View.Menu.MenuBuilder p0);
 	}
 

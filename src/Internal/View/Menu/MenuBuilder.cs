@@ -336,10 +336,10 @@ namespace Android.Support.V7.Internal.View.Menu {
 		[global::Android.Runtime.Register ("android/support/v7/internal/view/menu/MenuBuilder$Callback", "", "Android.Support.V7.Internal.View.Menu.MenuBuilder/ICallbackInvoker")]
 		public partial interface ICallback : IJavaObject {
 
-			[Register ("onMenuItemSelected", "(Landroid/support/v7/internal/view/menu/MenuBuilder;Landroid/view/MenuItem;)Z", "GetOnMenuItemSelected_Landroid_support_v7_internal_view_menu_MenuBuilder_Landroid_view_MenuItem_Handler:Android.Support.V7.Internal.View.Menu.MenuBuilder/ICallbackInvoker, Xamarin.Android.Support.v7.AppCompat")]
+			[Register ("onMenuItemSelected", "(Landroid/support/v7/internal/view/menu/MenuBuilder;Landroid/view/MenuItem;)Z", "GetOnMenuItemSelected_Landroid_support_v7_internal_view_menu_MenuBuilder_Landroid_view_MenuItem_Handler:Android.Support.V7.Internal.View.Menu.MenuBuilder/ICallbackInvoker")]
 			bool OnMenuItemSelected (global::Android.Support.V7.Internal.View.Menu.MenuBuilder p0, global::Android.Views.IMenuItem p1);
 
-			[Register ("onMenuModeChange", "(Landroid/support/v7/internal/view/menu/MenuBuilder;)V", "GetOnMenuModeChange_Landroid_support_v7_internal_view_menu_MenuBuilder_Handler:Android.Support.V7.Internal.View.Menu.MenuBuilder/ICallbackInvoker, Xamarin.Android.Support.v7.AppCompat")]
+			[Register ("onMenuModeChange", "(Landroid/support/v7/internal/view/menu/MenuBuilder;)V", "GetOnMenuModeChange_Landroid_support_v7_internal_view_menu_MenuBuilder_Handler:Android.Support.V7.Internal.View.Menu.MenuBuilder/ICallbackInvoker")]
 			void OnMenuModeChange (global::Android.Support.V7.Internal.View.Menu.MenuBuilder p0);
 		}
 	}
