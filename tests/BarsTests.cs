@@ -27,6 +27,16 @@ namespace Tests
 			public bool SplitWhenNarrow => MSplitWhenNarrow;
 			public int Measure (View child, int width, int spacing) { return MeasureChildView (child, width, 0, spacing); }
 			public int Position (View child, int x, bool reverse) { return PositionChild (child, x, 0, 40, reverse); }
+			public List<string> Listen () { var listener = new Listener (this); MVisAnimListener = listener; return listener.Calls; }
+
+			protected class Listener : VisibilityAnimListener
+			{
+				public readonly List<string> Calls = new List<string> ();
+				public Listener (Bar bar) : base (bar) { }
+				public override VisibilityAnimListener WithFinalVisibility (Android.Support.V4.View.ViewPropertyAnimatorCompat animation, int visibility) { Calls.Add ("final " + visibility); return base.WithFinalVisibility (animation, visibility); }
+				public override void OnAnimationStart (View view) { Calls.Add ("start"); base.OnAnimationStart (view); }
+				public override void OnAnimationEnd (View view) { Calls.Add ("end"); base.OnAnimationEnd (view); }
+			}
 		}
 
 		static View Sized (Context context, int width, int height)
@@ -60,6 +70,14 @@ namespace Tests
 			Assert.Equal (0, self ["visibility"]);
 			Assert.Equal (0, bar.AnimatedVisibility);
 			Assert.Equal (1f, self ["alpha"]);
+			// A managed listener subclass, built over the bar subclass, is called like the Java one.
+			var calls = bar.Listen ();
+			bar.AnimateToVisibility (8);
+			SupportV4.RunAllAnimations ();
+			Assert.Equal (new [] { "final 8", "start", "end" }, calls);
+			Assert.Equal (8, self ["visibility"]);
+			bar.AnimateToVisibility (0);
+			SupportV4.RunAllAnimations ();
 
 			Assert.False (bar.ShowOverflowMenu ());
 			var menuView = new ActionMenuView (context);

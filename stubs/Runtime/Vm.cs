@@ -302,14 +302,25 @@ namespace StandIn
 				var s = c.Super;
 				while (s.Managed != null)
 					s = s.Super;
+				// Without that exact signature it takes the superclass constructor whose
+				// parameters take the given arguments, as javac picks it.
 				if (!s.Declared.Contains ("<init>" + sig))
-					sig = "()V";
+					sig = s.Declared.Where (d => d.StartsWith ("<init>(")).Select (d => d.Substring (6))
+						.FirstOrDefault (d => Takes (d, sig, args)) ?? "()V";
 				args = sig == "()V" ? new object [0] : args;
 				c = s;
 			}
 			if (!c.Methods.TryGetValue ("<init>" + sig, out var body))
 				throw new JavaException ("java/lang/NoSuchMethodError", c.Name + ".<init>" + sig);
 			body (o, args);
+		}
+
+		static bool Takes (string param, string given, object [] args)
+		{
+			var p = ArgTypes (param);
+			var g = ArgTypes (given);
+			return p.Count == g.Count && p.Select ((t, i) => t == g [i] || t [0] == 'L' && g [i] [0] == 'L'
+				&& (args [i] == null || args [i] is JObj j && j.Class.IsAssignableTo (FindClass (t.Substring (1, t.Length - 2))))).All (x => x);
 		}
 
 		public static JObj NewString (string s)
