@@ -1,4 +1,4 @@
-// Stand-in: the Java side of the Android framework classes (android.*) that the jobs reach, run by
+// Stand-in: the Java side of the Android framework classes (android.*) that src/ reaches, run by
 // the in-process stand-in VM. Plain real work: setters store, getters return what was stored,
 // actions change state and call listeners through the VM.
 using System.Collections.Generic;
@@ -33,7 +33,7 @@ namespace StandIn.JavaSide
 		/// <summary>Passes a boolean call on to the object a field holds; false when it holds none.</summary>
 		public static object Forward (JObj holder, string field, string name)
 		{
-			return holder [field] is JObj target ? Vm.Call (target, name, "()Z") : (object) false;
+			return holder [field] is JObj target ? Vm.Call (target, name, "()Z") : false;
 		}
 
 		public static List<JObj> Children (JObj group)

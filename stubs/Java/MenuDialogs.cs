@@ -20,7 +20,7 @@ namespace StandIn.JavaSide
 				.M ("getAction", "()I", (o, a) => o ["action"])
 				.M ("getKeyCode", "()I", (o, a) => o ["keyCode"]);
 
-			// A plain list dialog: it shows item titles and tells its listeners of clicks, keys and dismissal.
+			// A plain list dialog: it holds item titles and its click and key listeners, and tells its dismiss listener when dismissed.
 			Vm.Define ("android/app/AlertDialog").Implements ("android/content/DialogInterface")
 				.Ctor ("(Landroid/content/Context;)V", (o, a) => o ["context"] = a [0])
 				.M ("setItems", "([Ljava/lang/CharSequence;Landroid/content/DialogInterface$OnClickListener;)V", (o, a) => { o ["items"] = a [0]; o ["onClick"] = a [1]; return null; })
@@ -107,8 +107,7 @@ namespace StandIn.JavaSide
 		{
 			if (a [1] == null)
 				return null;
-			var w = Vm.New (Menus.Menu + wrapper, "(Landroid/content/Context;Ljava/lang/Object;)V", a [0], a [1]);
-			return w;
+			return Vm.New (Menus.Menu + wrapper, "(Landroid/content/Context;Ljava/lang/Object;)V", a [0], a [1]);
 		}
 
 		static void Delegating (string name, string iface, IEnumerable<(string name, string sig)> methods)

@@ -1,4 +1,4 @@
-// Stand-in: the Java side of the Support v4 classes (android.support.v4.*) that the jobs reach, run
+// Stand-in: the Java side of the Support v4 classes (android.support.v4.*) that src/ reaches, run
 // by the in-process stand-in VM. An animator runs from start until the host's animation clock
 // (RunAllAnimations) ends it, or until it is cancelled.
 using System.Collections.Generic;

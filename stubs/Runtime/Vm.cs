@@ -338,7 +338,7 @@ namespace StandIn
 			var j = o as JObj;
 			if (j == null)
 				return null;
-			return j.Str ?? (string) ((JObj) Call (j, "toString", "()Ljava/lang/String;"))?.Str;
+			return j.Str ?? ((JObj) Call (j, "toString", "()Ljava/lang/String;"))?.Str;
 		}
 
 		internal static object Deref (IntPtr h)
