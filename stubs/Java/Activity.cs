@@ -17,7 +17,7 @@ namespace StandIn.JavaSide
 		const string MB = "L" + Menus.Menu + "MenuBuilder;";
 		const string CS = "Ljava/lang/CharSequence;";
 		const string Intent = "Landroid/content/Intent;";
-		const int FeatureProgress = 2, FeatureIndeterminateProgress = 5, ActionModeOverlay = 10, SupportActionBar = 108, SupportActionBarOverlay = 109;
+		internal const int FeatureProgress = 2, FeatureIndeterminateProgress = 5, ActionModeOverlay = 10, SupportActionBar = 108, SupportActionBarOverlay = 109;
 		const int HomeId = 0x0102002c, DisplayHomeAsUp = 4;
 
 		public static JObj Delegate (JObj activity) { return (JObj) activity ["delegate"]; }
@@ -41,8 +41,7 @@ namespace StandIn.JavaSide
 					"android/support/v4/app/ActionBarDrawerToggle$DelegateProvider", App + "ActionBarDrawerToggle$TmpDelegateProvider")
 				.Ctor ("()V", (o, a) => {
 					o ["started"] = new List<JObj> ();
-					var d = Vm.New (App + "ActionBarActivityDelegateBase", "(L" + App + "ActionBarActivity;)V", o);
-					o ["delegate"] = d;
+					o ["delegate"] = Vm.New (App + "ActionBarActivityDelegateBase", "(L" + App + "ActionBarActivity;)V", o);
 				})
 				.M ("getSupportActionBar", "()" + AB, (o, a) => Vm.Call (Delegate (o), "getSupportActionBar", "()" + AB))
 				.M ("setSupportActionBar", "(Landroid/support/v7/widget/Toolbar;)V", (o, a) => Vm.Call (Delegate (o), "setSupportActionBar", "(Landroid/support/v7/widget/Toolbar;)V", a [0]))

@@ -157,7 +157,7 @@ namespace StandIn.JavaSide
 					return null;
 				})
 				.M ("onWindowVisibilityChanged", "(I)V", (o, a) => { o ["windowVisibility"] = a [0]; return Callback (o, "onWindowVisibilityChanged", "(I)V", a [0]); })
-				// A full-screen system UI hides the bar unless the layout is stable; content animates unless stable.
+				// A full-screen system UI hides the bar only when the layout is stable; content animates unless stable.
 				.M ("onWindowSystemUiVisibilityChanged", "(I)V", (o, a) => {
 					int flags = (int) a [0];
 					o ["systemUi"] = flags;
@@ -210,9 +210,9 @@ namespace StandIn.JavaSide
 				.M ("setUiOptions", "(I)V", (o, a) => o ["uiOptions"] = a [0])
 				.M ("initFeature", "(I)V", (o, a) => {
 					switch ((int) a [0]) {
-					case 2: return ToDecor (o, "initProgress", "()V");
-					case 5: return ToDecor (o, "initIndeterminateProgress", "()V");
-					case 109: return Vm.Call (o, "setOverlayMode", "(Z)V", true);
+					case Activity.FeatureProgress: return ToDecor (o, "initProgress", "()V");
+					case Activity.FeatureIndeterminateProgress: return ToDecor (o, "initIndeterminateProgress", "()V");
+					case Activity.SupportActionBarOverlay: return Vm.Call (o, "setOverlayMode", "(Z)V", true);
 					default: return null;
 					}
 				})
@@ -342,36 +342,35 @@ namespace StandIn.JavaSide
 				.Ctor ("(Landroid/content/Context;)V", (o, a) => o ["context"] = a [0])
 				.Prop ("allowCollapse", "Z");
 
-			const string Ctor = "(L" + TB + ";Z)V";
 			Vm.Define (TWW).Implements (IW + "DecorToolbar")
-				.Ctor (Ctor, (o, a) => Wrap (o, (JObj) a [0]))
+				.Ctor ("(L" + TB + ";Z)V", (o, a) => Wrap (o, (JObj) a [0]))
 				.Ctor ("(L" + TB + ";ZII)V", (o, a) => {
 					Wrap (o, (JObj) a [0]);
 					Vm.Call (o, "setDefaultNavigationContentDescription", "(I)V", a [2]);
 				})
 				.M ("getViewGroup", "()Landroid/view/ViewGroup;", (o, a) => o ["toolbar"])
-				.M ("getContext", "()Landroid/content/Context;", (o, a) => Vm.Call (T (o), "getContext", "()Landroid/content/Context;"))
-				.M ("getTitle", "()" + CS, (o, a) => Vm.Call (T (o), "getTitle", "()" + CS))
+				.M ("getContext", "()Landroid/content/Context;", (o, a) => Vm.Call (Toolbar (o), "getContext", "()Landroid/content/Context;"))
+				.M ("getTitle", "()" + CS, (o, a) => Vm.Call (Toolbar (o), "getTitle", "()" + CS))
 				.M ("setTitle", "(" + CS + ")V", (o, a) => { o ["titleSet"] = true; return SetTitle (o, a [0]); })
 				.M ("setWindowTitle", "(" + CS + ")V", (o, a) => o.Get<bool> ("titleSet") ? null : SetTitle (o, a [0]))
-				.M ("getSubtitle", "()" + CS, (o, a) => Vm.Call (T (o), "getSubtitle", "()" + CS))
+				.M ("getSubtitle", "()" + CS, (o, a) => Vm.Call (Toolbar (o), "getSubtitle", "()" + CS))
 				.M ("setSubtitle", "(" + CS + ")V", (o, a) => {
 					o ["subtitle"] = a [0];
-					return (o.Get<int> ("options") & ShowTitle) != 0 ? Vm.Call (T (o), "setSubtitle", "(" + CS + ")V", a [0]) : null;
+					return (o.Get<int> ("options") & ShowTitle) != 0 ? Vm.Call (Toolbar (o), "setSubtitle", "(" + CS + ")V", a [0]) : null;
 				})
-				.M ("isTitleTruncated", "()Z", (o, a) => Vm.Call (T (o), "isTitleTruncated", "()Z"))
+				.M ("isTitleTruncated", "()Z", (o, a) => Vm.Call (Toolbar (o), "isTitleTruncated", "()Z"))
 				.M ("setIcon", "(" + DR + ")V", (o, a) => { o ["icon"] = a [0]; return Logo (o); })
-				.M ("setIcon", "(I)V", (o, a) => Vm.Call (o, "setIcon", "(" + DR + ")V", Drawable (T (o), (int) a [0])))
+				.M ("setIcon", "(I)V", (o, a) => Vm.Call (o, "setIcon", "(" + DR + ")V", Drawable (Toolbar (o), (int) a [0])))
 				.M ("setLogo", "(" + DR + ")V", (o, a) => { o ["logo"] = a [0]; return Logo (o); })
-				.M ("setLogo", "(I)V", (o, a) => Vm.Call (o, "setLogo", "(" + DR + ")V", Drawable (T (o), (int) a [0])))
+				.M ("setLogo", "(I)V", (o, a) => Vm.Call (o, "setLogo", "(" + DR + ")V", Drawable (Toolbar (o), (int) a [0])))
 				.M ("hasIcon", "()Z", (o, a) => o ["icon"] != null)
 				.M ("hasLogo", "()Z", (o, a) => o ["logo"] != null)
 				.M ("setNavigationIcon", "(" + DR + ")V", (o, a) => { o ["navIcon"] = a [0]; return NavIcon (o); })
-				.M ("setNavigationIcon", "(I)V", (o, a) => Vm.Call (o, "setNavigationIcon", "(" + DR + ")V", Drawable (T (o), (int) a [0])))
+				.M ("setNavigationIcon", "(I)V", (o, a) => Vm.Call (o, "setNavigationIcon", "(" + DR + ")V", Drawable (Toolbar (o), (int) a [0])))
 				.M ("setDefaultNavigationIcon", "(" + DR + ")V", (o, a) => { o ["defaultNavIcon"] = a [0]; return NavIcon (o); })
 				.M ("setNavigationContentDescription", "(" + CS + ")V", (o, a) => { o ["navDescription"] = a [0]; return NavDescription (o); })
 				.M ("setNavigationContentDescription", "(I)V", (o, a) => Vm.Call (o, "setNavigationContentDescription", "(" + CS + ")V",
-					(int) a [0] == 0 ? null : Vm.Call (Vm.Call (T (o), "getContext", "()Landroid/content/Context;") as JObj, "getString", "(I)Ljava/lang/String;", a [0])))
+					(int) a [0] == 0 ? null : Vm.Call (Vm.Call (Toolbar (o), "getContext", "()Landroid/content/Context;") as JObj, "getString", "(I)Ljava/lang/String;", a [0])))
 				.M ("setDefaultNavigationContentDescription", "(I)V", (o, a) => { o ["defaultNavDescription"] = a [0]; return NavDescription (o); })
 				.M ("setHomeButtonEnabled", "(Z)V", (o, a) => null)
 				.M ("getDisplayOptions", "()I", (o, a) => o ["options"])
@@ -387,20 +386,20 @@ namespace StandIn.JavaSide
 						Logo (o);
 					if ((changed & ShowTitle) != 0) {
 						bool show = ((int) a [0] & ShowTitle) != 0;
-						Vm.Call (T (o), "setTitle", "(" + CS + ")V", show ? o ["title"] : null);
-						Vm.Call (T (o), "setSubtitle", "(" + CS + ")V", show ? o ["subtitle"] : null);
+						Vm.Call (Toolbar (o), "setTitle", "(" + CS + ")V", show ? o ["title"] : null);
+						Vm.Call (Toolbar (o), "setSubtitle", "(" + CS + ")V", show ? o ["subtitle"] : null);
 					}
 					if ((changed & ShowCustom) != 0 && o ["customView"] is JObj custom)
-						Vm.Call (T (o), ((int) a [0] & ShowCustom) != 0 ? "addView" : "removeView", "(Landroid/view/View;)V", custom);
+						Vm.Call (Toolbar (o), ((int) a [0] & ShowCustom) != 0 ? "addView" : "removeView", "(Landroid/view/View;)V", custom);
 					return null;
 				})
 				.M ("getCustomView", "()Landroid/view/View;", (o, a) => o ["customView"])
 				.M ("setCustomView", "(Landroid/view/View;)V", (o, a) => {
 					bool shown = (o.Get<int> ("options") & ShowCustom) != 0;
 					if (o ["customView"] is JObj old && shown)
-						Vm.Call (T (o), "removeView", "(Landroid/view/View;)V", old);
+						Vm.Call (Toolbar (o), "removeView", "(Landroid/view/View;)V", old);
 					o ["customView"] = a [0];
-					return a [0] != null && shown ? Vm.Call (T (o), "addView", "(Landroid/view/View;)V", a [0]) : null;
+					return a [0] != null && shown ? Vm.Call (Toolbar (o), "addView", "(Landroid/view/View;)V", a [0]) : null;
 				})
 				.M ("getNavigationMode", "()I", (o, a) => o ["mode"])
 				.M ("setNavigationMode", "(I)V", (o, a) => {
@@ -409,12 +408,12 @@ namespace StandIn.JavaSide
 						return null;
 					var shown = old == ModeList ? o ["spinner"] : old == ModeTabs ? o ["tabs"] : null;
 					if (shown is JObj v && v ["parent"] == o ["toolbar"])
-						Vm.Call (T (o), "removeView", "(Landroid/view/View;)V", v);
+						Vm.Call (Toolbar (o), "removeView", "(Landroid/view/View;)V", v);
 					o ["mode"] = mode;
 					if (mode == ModeList)
-						Vm.Call (T (o), "addView", "(Landroid/view/View;I)V", Spinner (o), 0);
+						Vm.Call (Toolbar (o), "addView", "(Landroid/view/View;I)V", Spinner (o), 0);
 					else if (mode == ModeTabs && o ["tabs"] is JObj tabs)
-						Vm.Call (T (o), "addView", "(Landroid/view/View;I)V", tabs, 0);
+						Vm.Call (Toolbar (o), "addView", "(Landroid/view/View;I)V", tabs, 0);
 					else if (mode != ModeStandard && mode != ModeTabs)
 						throw new JavaException ("java/lang/IllegalArgumentException", "Invalid navigation mode " + mode);
 					return null;
@@ -430,17 +429,17 @@ namespace StandIn.JavaSide
 				.M ("getDropdownItemCount", "()I", (o, a) => o ["spinner"] is JObj s ? Vm.Call (s, "getCount", "()I") : 0)
 				.M ("setEmbeddedTabView", "(L" + IW + "ScrollingTabContainerView;)V", (o, a) => {
 					if (o ["tabs"] is JObj old && old ["parent"] == o ["toolbar"])
-						Vm.Call (T (o), "removeView", "(Landroid/view/View;)V", old);
+						Vm.Call (Toolbar (o), "removeView", "(Landroid/view/View;)V", old);
 					o ["tabs"] = a [0];
 					if (a [0] is JObj tabs) {
 						Vm.Call (tabs, "setAllowCollapse", "(Z)V", true);
 						if (o.Get<int> ("mode") == ModeTabs)
-							Vm.Call (T (o), "addView", "(Landroid/view/View;I)V", tabs, 0);
+							Vm.Call (Toolbar (o), "addView", "(Landroid/view/View;I)V", tabs, 0);
 					}
 					return null;
 				})
 				.M ("hasEmbeddedTabs", "()Z", (o, a) => o ["tabs"] != null)
-				.M ("setCollapsible", "(Z)V", (o, a) => Vm.Call (T (o), "setCollapsible", "(Z)V", a [0]))
+				.M ("setCollapsible", "(Z)V", (o, a) => Vm.Call (Toolbar (o), "setCollapsible", "(Z)V", a [0]))
 				.M ("initProgress", "()V", (o, a) => null)
 				.M ("initIndeterminateProgress", "()V", (o, a) => null)
 				.M ("canSplit", "()Z", (o, a) => false)
@@ -448,23 +447,23 @@ namespace StandIn.JavaSide
 				.M ("setSplitToolbar", "(Z)V", (o, a) => (bool) a [0] ? throw new JavaException ("java/lang/UnsupportedOperationException", "A toolbar cannot be split") : (object) null)
 				.M ("setSplitView", "(Landroid/view/ViewGroup;)V", (o, a) => null)
 				.M ("setSplitWhenNarrow", "(Z)V", (o, a) => null)
-				.M ("canShowOverflowMenu", "()Z", (o, a) => Vm.Call (T (o), "canShowOverflowMenu", "()Z"))
-				.M ("isOverflowMenuShowing", "()Z", (o, a) => Vm.Call (T (o), "isOverflowMenuShowing", "()Z"))
-				.M ("isOverflowMenuShowPending", "()Z", (o, a) => Vm.Call (T (o), "isOverflowMenuShowPending", "()Z"))
-				.M ("showOverflowMenu", "()Z", (o, a) => Vm.Call (T (o), "showOverflowMenu", "()Z"))
-				.M ("hideOverflowMenu", "()Z", (o, a) => Vm.Call (T (o), "hideOverflowMenu", "()Z"))
-				.M ("dismissPopupMenus", "()V", (o, a) => Vm.Call (T (o), "dismissPopupMenus", "()V"))
+				.M ("canShowOverflowMenu", "()Z", (o, a) => Vm.Call (Toolbar (o), "canShowOverflowMenu", "()Z"))
+				.M ("isOverflowMenuShowing", "()Z", (o, a) => Vm.Call (Toolbar (o), "isOverflowMenuShowing", "()Z"))
+				.M ("isOverflowMenuShowPending", "()Z", (o, a) => Vm.Call (Toolbar (o), "isOverflowMenuShowPending", "()Z"))
+				.M ("showOverflowMenu", "()Z", (o, a) => Vm.Call (Toolbar (o), "showOverflowMenu", "()Z"))
+				.M ("hideOverflowMenu", "()Z", (o, a) => Vm.Call (Toolbar (o), "hideOverflowMenu", "()Z"))
+				.M ("dismissPopupMenus", "()V", (o, a) => Vm.Call (Toolbar (o), "dismissPopupMenus", "()V"))
 				.M ("setMenuPrepared", "()V", (o, a) => o ["menuPrepared"] = true)
-				.M ("hasExpandedActionView", "()Z", (o, a) => Vm.Call (T (o), "hasExpandedActionView", "()Z"))
-				.M ("collapseActionView", "()V", (o, a) => Vm.Call (T (o), "collapseActionView", "()V"))
-				.M ("saveHierarchyState", "(Landroid/util/SparseArray;)V", (o, a) => Vm.Call (T (o), "saveHierarchyState", "(Landroid/util/SparseArray;)V", a [0]))
-				.M ("restoreHierarchyState", "(Landroid/util/SparseArray;)V", (o, a) => Vm.Call (T (o), "restoreHierarchyState", "(Landroid/util/SparseArray;)V", a [0]))
+				.M ("hasExpandedActionView", "()Z", (o, a) => Vm.Call (Toolbar (o), "hasExpandedActionView", "()Z"))
+				.M ("collapseActionView", "()V", (o, a) => Vm.Call (Toolbar (o), "collapseActionView", "()V"))
+				.M ("saveHierarchyState", "(Landroid/util/SparseArray;)V", (o, a) => Vm.Call (Toolbar (o), "saveHierarchyState", "(Landroid/util/SparseArray;)V", a [0]))
+				.M ("restoreHierarchyState", "(Landroid/util/SparseArray;)V", (o, a) => Vm.Call (Toolbar (o), "restoreHierarchyState", "(Landroid/util/SparseArray;)V", a [0]))
 				.M ("setWindowCallback", "(Landroid/support/v7/internal/app/WindowCallback;)V", (o, a) => o ["windowCallback"] = a [0])
 				.M ("animateToVisibility", "(I)V", (o, a) => {
-					var anim = (JObj) Vm.CallStatic (Vm.FindClass ("android/support/v4/view/ViewCompat"), "animate(Landroid/view/View;)" + VPAC, new object [] { T (o) });
+					var anim = (JObj) Vm.CallStatic (Vm.FindClass ("android/support/v4/view/ViewCompat"), "animate(Landroid/view/View;)" + VPAC, new object [] { Toolbar (o) });
 					Vm.Call (anim, "alpha", "(F)" + VPAC, (int) a [0] == Gone ? 0f : 1f);
 					var listener = Vm.New (Vm.FindClass (TWW + "$VisibilityListener"));
-					listener ["toolbar"] = T (o);
+					listener ["toolbar"] = Toolbar (o);
 					listener ["visibility"] = a [0];
 					Vm.Call (anim, "setListener", "(Landroid/support/v4/view/ViewPropertyAnimatorListener;)" + VPAC, listener);
 					return Vm.Call (anim, "start", "()V");
@@ -484,7 +483,7 @@ namespace StandIn.JavaSide
 
 		const int GlyphWidth = 10;
 
-		static JObj T (JObj wrapper) { return (JObj) wrapper ["toolbar"]; }
+		static JObj Toolbar (JObj wrapper) { return (JObj) wrapper ["toolbar"]; }
 
 		static void Wrap (JObj wrapper, JObj toolbar)
 		{
@@ -505,20 +504,20 @@ namespace StandIn.JavaSide
 		static object SetTitle (JObj wrapper, object title)
 		{
 			wrapper ["title"] = title;
-			return (wrapper.Get<int> ("options") & ShowTitle) != 0 ? Vm.Call (T (wrapper), "setTitle", "(" + CS + ")V", title) : null;
+			return (wrapper.Get<int> ("options") & ShowTitle) != 0 ? Vm.Call (Toolbar (wrapper), "setTitle", "(" + CS + ")V", title) : null;
 		}
 
 		static object Logo (JObj wrapper)
 		{
 			int options = wrapper.Get<int> ("options");
 			var logo = (options & ShowHome) == 0 ? null : (options & UseLogo) != 0 && wrapper ["logo"] != null ? wrapper ["logo"] : wrapper ["icon"];
-			return Vm.Call (T (wrapper), "setLogo", "(" + DR + ")V", logo);
+			return Vm.Call (Toolbar (wrapper), "setLogo", "(" + DR + ")V", logo);
 		}
 
 		static object NavIcon (JObj wrapper)
 		{
 			var icon = (wrapper.Get<int> ("options") & HomeAsUp) == 0 ? null : wrapper ["navIcon"] ?? wrapper ["defaultNavIcon"];
-			return Vm.Call (T (wrapper), "setNavigationIcon", "(" + DR + ")V", icon);
+			return Vm.Call (Toolbar (wrapper), "setNavigationIcon", "(" + DR + ")V", icon);
 		}
 
 		static object NavDescription (JObj wrapper)
@@ -526,14 +525,14 @@ namespace StandIn.JavaSide
 			if ((wrapper.Get<int> ("options") & HomeAsUp) == 0)
 				return null;
 			var text = wrapper ["navDescription"] ?? (wrapper.Get<int> ("defaultNavDescription") != 0
-				? Vm.Call ((JObj) Vm.Call (T (wrapper), "getContext", "()Landroid/content/Context;"), "getString", "(I)Ljava/lang/String;", wrapper ["defaultNavDescription"]) : null);
-			return Vm.Call (T (wrapper), "setNavigationContentDescription", "(" + CS + ")V", text);
+				? Vm.Call ((JObj) Vm.Call (Toolbar (wrapper), "getContext", "()Landroid/content/Context;"), "getString", "(I)Ljava/lang/String;", wrapper ["defaultNavDescription"]) : null);
+			return Vm.Call (Toolbar (wrapper), "setNavigationContentDescription", "(" + CS + ")V", text);
 		}
 
 		static JObj Spinner (JObj wrapper)
 		{
 			if (wrapper ["spinner"] == null)
-				wrapper ["spinner"] = Vm.New (IW + "SpinnerCompat", "(Landroid/content/Context;)V", T (wrapper) ["context"]);
+				wrapper ["spinner"] = Vm.New (IW + "SpinnerCompat", "(Landroid/content/Context;)V", Toolbar (wrapper) ["context"]);
 			return (JObj) wrapper ["spinner"];
 		}
 	}
