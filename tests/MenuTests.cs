@@ -94,14 +94,14 @@ namespace Tests
 			var dialog = (JObj) Vm.Obj (helper.Handle) ["dialog"];
 			Assert.True ((bool) dialog ["showing"]);
 			Assert.Equal (new [] { "one", "two", "more" }, ((List<object>) dialog ["items"]).Select (Vm.Text));
-			var face = Java.Lang.Object.GetObject<Android.Content.IDialogInterface> (dialog.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			helper.OnClick (face, 1);
+			var dialogInterface = Java.Lang.Object.GetObject<Android.Content.IDialogInterface> (dialog.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			helper.OnClick (dialogInterface, 1);
 			Assert.Equal (new [] { "two" }, picker.Picked);
 
-			Assert.False (helper.OnKey (face, (Keycode) 29, new KeyEvent (KeyEventActions.Up, (Keycode) 29)));
-			Assert.True (helper.OnKey (face, Keycode.Back, new KeyEvent (KeyEventActions.Down, Keycode.Back)));
+			Assert.False (helper.OnKey (dialogInterface, (Keycode) 29, new KeyEvent (KeyEventActions.Up, (Keycode) 29)));
+			Assert.True (helper.OnKey (dialogInterface, Keycode.Back, new KeyEvent (KeyEventActions.Down, Keycode.Back)));
 			Assert.True ((bool) dialog ["showing"]);
-			Assert.True (helper.OnKey (face, Keycode.Back, new KeyEvent (KeyEventActions.Up, Keycode.Back)));
+			Assert.True (helper.OnKey (dialogInterface, Keycode.Back, new KeyEvent (KeyEventActions.Up, Keycode.Back)));
 			Assert.False ((bool) dialog ["showing"]);
 
 			helper.Show (null);

@@ -79,11 +79,11 @@ namespace StandIn.JavaSide
 					if (i == 0)
 						return false;
 					var children = Framework.Children (o);
-					var child = AMV + "$ActionMenuChildView";
+					var childViewClass = AMV + "$ActionMenuChildView";
 					bool result = false;
-					if (i - 1 < children.Count && children [i - 1].Class.IsAssignableTo (Vm.FindClass (child)))
+					if (i - 1 < children.Count && children [i - 1].Class.IsAssignableTo (Vm.FindClass (childViewClass)))
 						result |= (bool) Vm.Call (children [i - 1], "needsDividerAfter", "()Z");
-					if (i < children.Count && children [i].Class.IsAssignableTo (Vm.FindClass (child)))
+					if (i < children.Count && children [i].Class.IsAssignableTo (Vm.FindClass (childViewClass)))
 						result |= (bool) Vm.Call (children [i], "needsDividerBefore", "()Z");
 					return result;
 				})

@@ -24,7 +24,7 @@ namespace StandIn.JavaSide
 		{
 			const string set = Pkg + "internal/view/ViewPropertyAnimatorCompatSet";
 			const string ret = ")L" + set + ";";
-			const string view = "(Landroid/view/View;)V";
+			const string viewSig = "(Landroid/view/View;)V";
 			Vm.Define (set).Ctor ("()V", (o, a) => { o ["animators"] = new List<JObj> (); o ["duration"] = -1L; })
 				.M ("play", "(Landroid/support/v4/view/ViewPropertyAnimatorCompat" + ";" + ret, (o, a) => {
 					if (!o.Get<bool> ("started"))
@@ -61,26 +61,26 @@ namespace StandIn.JavaSide
 			// The set's own listener on each animator: the set's listener hears one start and one
 			// end, once every played animator has ended.
 			Vm.Define (set + "$1").Implements ("android/support/v4/view/ViewPropertyAnimatorListener")
-				.M ("onAnimationStart", view, (o, a) => {
+				.M ("onAnimationStart", viewSig, (o, a) => {
 					var owner = (JObj) o ["set"];
 					if (!o.Get<bool> ("proxyStarted")) {
 						o ["proxyStarted"] = true;
-						Vm.Call ((JObj) owner ["listener"], "onAnimationStart", view, (object) null);
+						Vm.Call ((JObj) owner ["listener"], "onAnimationStart", viewSig, (object) null);
 					}
 					return null;
 				})
-				.M ("onAnimationEnd", view, (o, a) => {
+				.M ("onAnimationEnd", viewSig, (o, a) => {
 					var owner = (JObj) o ["set"];
 					o ["ended"] = o.Get<int> ("ended") + 1;
 					if (o.Get<int> ("ended") == owner.Get<List<JObj>> ("animators").Count) {
 						o ["ended"] = 0;
 						o ["proxyStarted"] = false;
 						owner ["started"] = false;
-						Vm.Call ((JObj) owner ["listener"], "onAnimationEnd", view, (object) null);
+						Vm.Call ((JObj) owner ["listener"], "onAnimationEnd", viewSig, (object) null);
 					}
 					return null;
 				})
-				.M ("onAnimationCancel", view, (o, a) => null);
+				.M ("onAnimationCancel", viewSig, (o, a) => null);
 		}
 
 		static object Unstarted (JObj set, string field, object value)
