@@ -106,9 +106,8 @@ namespace Android.Support.V7.App {
 		/// </summary>
 		static IntPtr id_getDrawerToggleDelegate;
 		/// <summary>
-		/// This property is not virtual and is registered with an empty connector, so no managed
-		/// override can take the Java call. Every read calls the Java method virtually on Handle,
-		/// even on subclass instances.
+		/// This property is not virtual, so no managed override can take the Java call. Every read
+		/// calls the Java method virtually on Handle, even on subclass instances.
 		/// </summary>
 		public unsafe global::Android.Support.V4.App.ActionBarDrawerToggle.IDelegate DrawerToggleDelegate {
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v7.app']/class[@name='ActionBarActivity']/method[@name='getDrawerToggleDelegate' and count(parameter)=0]"
@@ -350,8 +349,7 @@ namespace Android.Support.V7.App {
 				id_onMenuItemSelected_ILandroid_view_MenuItem_ = JNIEnv.GetMethodID (class_ref, "onMenuItemSelected", "(ILandroid/view/MenuItem;)Z");
 			// The JValue arguments follow that order: featureId first, then item. The boolean that
 			// Java returns is passed back unchanged.
-			bool __rm = (bool) JNIEnv.CallBooleanMethod  (Handle, id_onMenuItemSelected_ILandroid_view_MenuItem_, new JValue (featureId), new JValue (item));
-			return __rm;
+			return JNIEnv.CallBooleanMethod  (Handle, id_onMenuItemSelected_ILandroid_view_MenuItem_, new JValue (featureId), new JValue (item));
 		}
 
 		/// <summary>
@@ -559,11 +557,11 @@ namespace Android.Support.V7.App {
 		{
 			if (id_onSupportNavigateUp == IntPtr.Zero)
 				id_onSupportNavigateUp = JNIEnv.GetMethodID (class_ref, "onSupportNavigateUp", "()Z");
-			// Both branches cast the JNI boolean to bool and return it as it is.
+			// Both branches return the JNI boolean as it is.
 			if (GetType () == ThresholdType)
-				return (bool) JNIEnv.CallBooleanMethod  (Handle, id_onSupportNavigateUp);
+				return JNIEnv.CallBooleanMethod  (Handle, id_onSupportNavigateUp);
 			else
-				return (bool) JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSupportNavigateUp", "()Z"));
+				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSupportNavigateUp", "()Z"));
 		}
 
 		/// <summary>
@@ -786,7 +784,7 @@ namespace Android.Support.V7.App {
 		}
 
 		/// <summary>
-		/// The @ prefix lets the keyword-like name callback be used as an identifier.
+		/// Wraps the Java callback and returns the started mode as a local JNI handle.
 		/// </summary>
 		static IntPtr n_StartSupportActionMode_Landroid_support_v7_view_ActionMode_Callback_ (IntPtr jnienv, IntPtr native__this, IntPtr native__callback)
 		{
@@ -812,15 +810,15 @@ namespace Android.Support.V7.App {
 		{
 			if (id_startSupportActionMode_Landroid_support_v7_view_ActionMode_Callback_ == IntPtr.Zero)
 				id_startSupportActionMode_Landroid_support_v7_view_ActionMode_Callback_ = JNIEnv.GetMethodID (class_ref, "startSupportActionMode", "(Landroid/support/v7/view/ActionMode$Callback;)Landroid/support/v7/view/ActionMode;");
-			// Both dispatch branches assign __rm, so there is a single return below.
-			global::Android.Support.V7.View.ActionMode __rm;
+			// Both dispatch branches assign __ret, so there is a single return below.
+			global::Android.Support.V7.View.ActionMode __ret;
 			// TransferLocalRef gives the returned ActionMode reference to its wrapper on either
 			// branch.
 			if (GetType () == ThresholdType)
-				__rm =  global::Java.Lang.Object.GetObject<global::Android.Support.V7.View.ActionMode> (JNIEnv.CallObjectMethod  (Handle, id_startSupportActionMode_Landroid_support_v7_view_ActionMode_Callback_, new JValue (callback)), JniHandleOwnership.TransferLocalRef);
+				__ret =  global::Java.Lang.Object.GetObject<global::Android.Support.V7.View.ActionMode> (JNIEnv.CallObjectMethod  (Handle, id_startSupportActionMode_Landroid_support_v7_view_ActionMode_Callback_, new JValue (callback)), JniHandleOwnership.TransferLocalRef);
 			else
-				__rm =  global::Java.Lang.Object.GetObject<global::Android.Support.V7.View.ActionMode> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "startSupportActionMode", "(Landroid/support/v7/view/ActionMode$Callback;)Landroid/support/v7/view/ActionMode;"), new JValue (callback)), JniHandleOwnership.TransferLocalRef);
-			return __rm;
+				__ret =  global::Java.Lang.Object.GetObject<global::Android.Support.V7.View.ActionMode> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "startSupportActionMode", "(Landroid/support/v7/view/ActionMode$Callback;)Landroid/support/v7/view/ActionMode;"), new JValue (callback)), JniHandleOwnership.TransferLocalRef);
+			return __ret;
 		}
 
 		/// <summary>
@@ -898,11 +896,11 @@ namespace Android.Support.V7.App {
 		{
 			if (id_supportRequestWindowFeature_I == IntPtr.Zero)
 				id_supportRequestWindowFeature_I = JNIEnv.GetMethodID (class_ref, "supportRequestWindowFeature", "(I)Z");
-			// Both branches cast the JNI boolean result to bool and return it unchanged.
+			// Both branches return the JNI boolean result unchanged.
 			if (GetType () == ThresholdType)
-				return (bool) JNIEnv.CallBooleanMethod  (Handle, id_supportRequestWindowFeature_I, new JValue (featureId));
+				return JNIEnv.CallBooleanMethod  (Handle, id_supportRequestWindowFeature_I, new JValue (featureId));
 			else
-				return (bool) JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "supportRequestWindowFeature", "(I)Z"), new JValue (featureId));
+				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "supportRequestWindowFeature", "(I)Z"), new JValue (featureId));
 		}
 
 		/// <summary>
@@ -942,16 +940,16 @@ namespace Android.Support.V7.App {
 		{
 			if (id_supportShouldUpRecreateTask_Landroid_content_Intent_ == IntPtr.Zero)
 				id_supportShouldUpRecreateTask_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "supportShouldUpRecreateTask", "(Landroid/content/Intent;)Z");
-			// Both branches assign __rm, so the method ends with one return.
-			bool __rm;
+			// Both branches assign __ret, so the method ends with one return.
+			bool __ret;
 			// A plain instance dispatches virtually. A subclass reaches the Java implementation
 			// directly, so a base call from an override cannot loop back through
 			// n_SupportShouldUpRecreateTask.
 			if (GetType () == ThresholdType)
-				__rm = (bool) JNIEnv.CallBooleanMethod  (Handle, id_supportShouldUpRecreateTask_Landroid_content_Intent_, new JValue (targetIntent));
+				__ret = JNIEnv.CallBooleanMethod  (Handle, id_supportShouldUpRecreateTask_Landroid_content_Intent_, new JValue (targetIntent));
 			else
-				__rm = (bool) JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "supportShouldUpRecreateTask", "(Landroid/content/Intent;)Z"), new JValue (targetIntent));
-			return __rm;
+				__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "supportShouldUpRecreateTask", "(Landroid/content/Intent;)Z"), new JValue (targetIntent));
+			return __ret;
 		}
 
 	}
