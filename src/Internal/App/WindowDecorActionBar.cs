@@ -43,7 +43,7 @@ namespace Android.Support.V7.Internal.App {
 					// override does not loop back into it. That branch looks up its method ID on
 					// every call. TransferLocalRef hands the returned local reference to the
 					// wrapper, which releases it.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<Java.Lang.ICharSequence> (JNIEnv.CallObjectMethod  (base.Handle, id_getSubtitle), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<Java.Lang.ICharSequence> (JNIEnv.CallNonvirtualObjectMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSubtitle", "()Ljava/lang/CharSequence;")), JniHandleOwnership.TransferLocalRef);
@@ -58,7 +58,7 @@ namespace Android.Support.V7.Internal.App {
 					// call is done.
 					IntPtr native_value = CharSequence.ToLocalJniHandle (value);
 					// Same virtual or non-virtual choice as the getter, for the same reason.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod  (base.Handle, id_setSubtitle_Ljava_lang_CharSequence_, new JValue (native_value));
 					else
 						JNIEnv.CallNonvirtualVoidMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSubtitle", "(Ljava/lang/CharSequence;)V"), new JValue (native_value));
@@ -124,7 +124,7 @@ namespace Android.Support.V7.Internal.App {
 						id_getTitle = JNIEnv.GetMethodID (class_ref, "getTitle", "()Ljava/lang/CharSequence;");
 					// Exact-type check decides between a virtual call and a non-virtual call on
 					// ThresholdClass.
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						return global::Java.Lang.Object.GetObject<Java.Lang.ICharSequence> (JNIEnv.CallObjectMethod  (base.Handle, id_getTitle), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<Java.Lang.ICharSequence> (JNIEnv.CallNonvirtualObjectMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTitle", "()Ljava/lang/CharSequence;")), JniHandleOwnership.TransferLocalRef);
@@ -135,7 +135,7 @@ namespace Android.Support.V7.Internal.App {
 						id_setTitle_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "setTitle", "(Ljava/lang/CharSequence;)V");
 					// Local reference for the argument, released once the call returns.
 					IntPtr native_value = CharSequence.ToLocalJniHandle (value);
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod  (base.Handle, id_setTitle_Ljava_lang_CharSequence_, new JValue (native_value));
 					else
 						JNIEnv.CallNonvirtualVoidMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTitle", "(Ljava/lang/CharSequence;)V"), new JValue (native_value));
@@ -181,7 +181,7 @@ namespace Android.Support.V7.Internal.App {
 					id_dispatchOnCreate = JNIEnv.GetMethodID (class_ref, "dispatchOnCreate", "()Z");
 				// For a managed subclass, the non-virtual path runs the Java base version, which
 				// an override can then extend.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return JNIEnv.CallBooleanMethod  (base.Handle, id_dispatchOnCreate);
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "dispatchOnCreate", "()Z"));
@@ -217,7 +217,7 @@ namespace Android.Support.V7.Internal.App {
 			{
 				if (id_finish == IntPtr.Zero)
 					id_finish = JNIEnv.GetMethodID (class_ref, "finish", "()V");
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (base.Handle, id_finish);
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "finish", "()V"));
@@ -245,15 +245,14 @@ namespace Android.Support.V7.Internal.App {
 #pragma warning restore 0169
 
 			/// <summary>
-			/// Forwards to the Java invalidate. The ID is cached after the first lookup on the
-			/// exact-type path only.
+			/// Forwards to the Java invalidate. The cached ID is used on the exact-type path only.
 			/// </summary>
 			[Register ("invalidate", "()V", "GetInvalidateHandler")]
 			public override unsafe void Invalidate ()
 			{
 				if (id_invalidate == IntPtr.Zero)
 					id_invalidate = JNIEnv.GetMethodID (class_ref, "invalidate", "()V");
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (base.Handle, id_invalidate);
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "invalidate", "()V"));
@@ -294,7 +293,7 @@ namespace Android.Support.V7.Internal.App {
 					id_onCloseMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_Z = JNIEnv.GetMethodID (class_ref, "onCloseMenu", "(Landroid/support/v7/internal/view/menu/MenuBuilder;Z)V");
 				// Each JValue carries one argument: the MenuBuilder by its Java handle and the
 				// bool as a JNI boolean.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (base.Handle, id_onCloseMenu_Landroid_support_v7_internal_view_menu_MenuBuilder_Z, new JValue (p0), new JValue (p1));
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCloseMenu", "(Landroid/support/v7/internal/view/menu/MenuBuilder;Z)V"), new JValue (p0), new JValue (p1));
@@ -332,7 +331,7 @@ namespace Android.Support.V7.Internal.App {
 			{
 				if (id_onCloseSubMenu_Landroid_support_v7_internal_view_menu_SubMenuBuilder_ == IntPtr.Zero)
 					id_onCloseSubMenu_Landroid_support_v7_internal_view_menu_SubMenuBuilder_ = JNIEnv.GetMethodID (class_ref, "onCloseSubMenu", "(Landroid/support/v7/internal/view/menu/SubMenuBuilder;)V");
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (base.Handle, id_onCloseSubMenu_Landroid_support_v7_internal_view_menu_SubMenuBuilder_, new JValue (p0));
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCloseSubMenu", "(Landroid/support/v7/internal/view/menu/SubMenuBuilder;)V"), new JValue (p0));
@@ -377,7 +376,7 @@ namespace Android.Support.V7.Internal.App {
 				// Assigned on both branches below, so it always holds the Java result when
 				// returned.
 				bool __ret;
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					__ret = JNIEnv.CallBooleanMethod  (base.Handle, id_onMenuItemSelected_Landroid_support_v7_internal_view_menu_MenuBuilder_Landroid_view_MenuItem_, new JValue (p0), new JValue (p1));
 				else
 					__ret = JNIEnv.CallNonvirtualBooleanMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onMenuItemSelected", "(Landroid/support/v7/internal/view/menu/MenuBuilder;Landroid/view/MenuItem;)Z"), new JValue (p0), new JValue (p1));
@@ -415,7 +414,7 @@ namespace Android.Support.V7.Internal.App {
 			{
 				if (id_onMenuModeChange_Landroid_support_v7_internal_view_menu_MenuBuilder_ == IntPtr.Zero)
 					id_onMenuModeChange_Landroid_support_v7_internal_view_menu_MenuBuilder_ = JNIEnv.GetMethodID (class_ref, "onMenuModeChange", "(Landroid/support/v7/internal/view/menu/MenuBuilder;)V");
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (base.Handle, id_onMenuModeChange_Landroid_support_v7_internal_view_menu_MenuBuilder_, new JValue (p0));
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onMenuModeChange", "(Landroid/support/v7/internal/view/menu/MenuBuilder;)V"), new JValue (p0));
@@ -455,7 +454,7 @@ namespace Android.Support.V7.Internal.App {
 					id_onSubMenuSelected_Landroid_support_v7_internal_view_menu_SubMenuBuilder_ = JNIEnv.GetMethodID (class_ref, "onSubMenuSelected", "(Landroid/support/v7/internal/view/menu/SubMenuBuilder;)Z");
 				// Set on whichever branch runs before the single return.
 				bool __ret;
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					__ret = JNIEnv.CallBooleanMethod  (base.Handle, id_onSubMenuSelected_Landroid_support_v7_internal_view_menu_SubMenuBuilder_, new JValue (p0));
 				else
 					__ret = JNIEnv.CallNonvirtualBooleanMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSubMenuSelected", "(Landroid/support/v7/internal/view/menu/SubMenuBuilder;)Z"), new JValue (p0));
@@ -496,7 +495,7 @@ namespace Android.Support.V7.Internal.App {
 				// overload has its own method ID.
 				if (id_setSubtitle_I == IntPtr.Zero)
 					id_setSubtitle_I = JNIEnv.GetMethodID (class_ref, "setSubtitle", "(I)V");
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (base.Handle, id_setSubtitle_I, new JValue (p0));
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSubtitle", "(I)V"), new JValue (p0));
@@ -530,11 +529,11 @@ namespace Android.Support.V7.Internal.App {
 			[Register ("setTitle", "(I)V", "GetSetTitle_IHandler")]
 			public override unsafe void SetTitle (int p0)
 			{
-				// Cached once on the exact-type path; the subclass path looks the ID up on
-				// ThresholdClass on each call.
+				// Cached on the first call but used on the exact-type path only; the subclass path
+				// looks the ID up on ThresholdClass on each call.
 				if (id_setTitle_I == IntPtr.Zero)
 					id_setTitle_I = JNIEnv.GetMethodID (class_ref, "setTitle", "(I)V");
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (base.Handle, id_setTitle_I, new JValue (p0));
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTitle", "(I)V"), new JValue (p0));

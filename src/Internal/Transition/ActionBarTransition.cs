@@ -63,7 +63,7 @@ namespace Android.Support.V7.Internal.Transition
             if (id_beginDelayedTransition_Landroid_view_ViewGroup_ == IntPtr.Zero)
                 id_beginDelayedTransition_Landroid_view_ViewGroup_ = JNIEnv.GetStaticMethodID (class_ref, "beginDelayedTransition", "(Landroid/view/ViewGroup;)V");
 
-            JNIEnv.CallStaticVoidMethod (class_ref, id_beginDelayedTransition_Landroid_view_ViewGroup_, new JValue [] { new JValue ((IJavaObject) p0) });
+            JNIEnv.CallStaticVoidMethod (class_ref, id_beginDelayedTransition_Landroid_view_ViewGroup_, new JValue [] { new JValue (p0) });
         }
     }
 }
